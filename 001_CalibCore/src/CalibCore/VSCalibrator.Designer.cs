@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+
+namespace CalibCore
+{
+	public enum CalibratorStyle
+	{
+		DotNetControl,
+		ActiveXControl,
+	}
+
+	public enum ModifyType { Coordinates, Parameter, Both }
+
+	public enum OpenMode
+	{
+		Unknown = -1,
+		Offline = 0,
+		RealMachine = 1,
+		Simulator = 2,
+		RemoteConnected = 3,
+	}
+}

@@ -1,0 +1,659 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.IO;
+using System.Data;
+using System.Xml;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Text.RegularExpressions;
+
+namespace CalibCore
+{
+    public partial class VSCalibrator : UserControl
+    {
+        #region Menu Handlers
+        public bool DoSaveData(bool OverWrite)
+        {
+            bool result = this.ValidateChildren();
+            if (!result)
+                return false;
+
+            if (this.openCalibratorDialog.InitialDirectory.Length > 0)
+            {
+                if (!Directory.Exists(this.saveCalibratorDialog.InitialDirectory))
+                    try
+                    {
+                        Directory.CreateDirectory(this.saveCalibratorDialog.InitialDirectory);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+            }
+
+            DialogResult res = DialogResult.OK;
+            if (!OverWrite || !File.Exists(this.saveCalibratorDialog.FileName))
+                res = this.saveCalibratorDialog.ShowDialog();
+
+            if (res == DialogResult.OK)
+            {
+                XmlWriterSettings setting = new XmlWriterSettings();
+                setting.Indent = true;
+                XmlWriter xw = XmlWriter.Create(this.saveCalibratorDialog.FileName, setting);
+                xw.WriteStartDocument(true);
+                xw.WriteStartElement("Calibrations");
+                xw.WriteAttributeString("Version", "1.0");
+                foreach (DataRow dr in dataSet1.Tables["CalibrationTable"].Rows)
+                {
+                    xw.WriteStartElement("Calibration");
+                    xw.WriteAttributeString("Number", dr["Calibration"].ToString());
+
+                    xw.WriteStartElement("OffsetX");
+                    xw.WriteString(dr["OffsetX"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("OffsetY");
+                    xw.WriteString(dr["OffsetY"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("OffsetZ");
+                    xw.WriteString(dr["OffsetZ"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM11");
+                    xw.WriteString(dr["ResultM11"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM12");
+                    xw.WriteString(dr["ResultM12"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM13");
+                    xw.WriteString(dr["ResultM13"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM21");
+                    xw.WriteString(dr["ResultM21"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM22");
+                    xw.WriteString(dr["ResultM22"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM23");
+                    xw.WriteString(dr["ResultM23"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM31");
+                    xw.WriteString(dr["ResultM31"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM32");
+                    xw.WriteString(dr["ResultM32"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM33");
+                    xw.WriteString(dr["ResultM33"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM34");
+                    xw.WriteString(dr["ResultM34"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("Coordinates");
+                    DataRow[] drs = dataSet1.Tables["CoordinatesTable"].Select(string.Format("Calibration={0}", dr["Calibration"]));
+                    for (int i = 0; i < drs.Length; i++)
+                    {
+                        DataRow drCoord = drs[i];
+
+                        xw.WriteStartElement("Coordinate");
+                        xw.WriteAttributeString("Number", drCoord["Number"].ToString());
+
+                        xw.WriteStartElement("Use");
+                        xw.WriteString(drCoord["Use"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldX");
+                        xw.WriteString(drCoord["WorldX"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldY");
+                        xw.WriteString(drCoord["WorldY"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldZ");
+                        xw.WriteString(drCoord["WorldZ"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("PixelX");
+                        xw.WriteString(drCoord["PixelX"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("PixelY");
+                        xw.WriteString(drCoord["PixelY"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldA");
+                        xw.WriteString(drCoord["WorldA"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldB");
+                        xw.WriteString(drCoord["WorldB"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldC");
+                        xw.WriteString(drCoord["WorldC"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldL1");
+                        xw.WriteString(drCoord["WorldL1"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldL2");
+                        xw.WriteString(drCoord["WorldL2"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldFL1");
+                        xw.WriteString(drCoord["WorldFL1"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("WorldFL2");
+                        xw.WriteString(drCoord["WorldFL2"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteStartElement("Captured");
+                        xw.WriteString(drCoord["Captured"].ToString());
+                        xw.WriteEndElement();
+
+                        xw.WriteEndElement();
+                    }
+                    xw.WriteEndElement();
+
+                    xw.WriteEndElement();
+                }
+                xw.WriteEndElement();
+                xw.Close();
+
+                for (int i = 0; i < this.tabCalibrations.TabPages.Count; i++)
+                {
+                    SetModification(i, false, ModifyType.Both);
+                }
+                this.tabCalibrations.Refresh();
+
+                return true;
+            }
+
+            return false;
+        }
+
+        public void DoNewData()
+        {
+            if (IsModified(ModifyType.Coordinates))
+            {
+                MessageEventArgs mea = new MessageEventArgs(
+                    IDS_MNT_2DV_SAVE_CHOORDINATES,
+                    MessageBoxButtons.YesNoCancel,
+                    MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button1);
+                OnRequireMessageBox(mea);
+                if (mea.Result == DialogResult.Yes)
+                {
+                    bool success = DoSaveData(true);
+                    if (!success)
+                        return;
+                }
+                else if (mea.Result == DialogResult.Cancel)
+                {
+                    return;
+                }
+            }
+
+            if (IsModified(ModifyType.Parameter))
+            {
+                MessageEventArgs mea = new MessageEventArgs(
+                    "%s\n\n%s",
+                    MessageBoxButtons.YesNoCancel,
+                    MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button1);
+                mea.TextIDList.Add(IDS_PRM_MS_CHANGED);
+                mea.TextIDList.Add(IDS_MNT_CLB_FILE_NOT_SAVED);
+                OnRequireMessageBox(mea);
+                if (mea.Result == DialogResult.Yes)
+                    DoWriteParameters();
+                else if (mea.Result == DialogResult.Cancel)
+                {
+                    return;
+                }
+            }
+            this.saveCalibratorDialog.FileName = "";
+            this.openCalibratorDialog.FileName = "";
+            this.InitData(false);
+        }
+
+        public bool DoWriteParameters()
+        {
+            bool result = this.ValidateChildren();
+            if (!result)
+                return false;
+
+            for (int i = 1; i <= 8; i++)
+            {
+                if (_ModiVSCALB[i - 1])
+                {
+                    StringBuilder sb = new StringBuilder();
+                    sb.Append("1\n1\n");
+                    DataRow[] rows = CalibrationTable.Select(string.Format("Calibration = {0}", i));
+                    DataRow dr = rows[0];
+                    object[] vals = new object[]{i,
+                        dr["ResultM11"],
+                        dr["ResultM12"],
+                        dr["ResultM13"],
+                        dr["ResultM14"],
+                        dr["ResultM21"],
+                        dr["ResultM22"],
+                        dr["ResultM23"],
+                        dr["ResultM24"],
+                        dr["ResultM31"],
+                        dr["ResultM32"],
+                        dr["ResultM33"],
+                        dr["ResultM34"]};
+                    sb.AppendFormat("VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
+                    string WriteData = sb.ToString();
+                    if (_Style == CalibratorStyle.ActiveXControl)
+                        MelfaRxM.RequestServiceM(_RobotControllerID, MID_WriteParameters, WriteData.Length, WriteData, 0, 0, 0);
+                    else
+                        MelfaRxM.RequestService(MID_WriteParameters, WriteData.Length, WriteData, 0, 0);
+                    SetModification(i - 1, false, ModifyType.Parameter);
+                }
+            }
+
+            return true;
+        }
+        #endregion
+
+        #region Event handlers
+        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
+        {
+            DoResetChoordinateData();
+            ModifyCalibration(sender, e);
+        }
+
+        //delete coordinates
+        void DoResetChoordinateData()
+        {
+            if (_Style == CalibratorStyle.ActiveXControl)
+            {
+                MessageEventArgs mea = new MessageEventArgs(
+                    IDS_MNT_2DV_RESET_POSITION,
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button2);
+                mea.Parameterized = true;
+                if (this.dgvCoordinates.SelectedRows.Count > 1)
+                {
+                    int min = int.MaxValue;
+                    int max = int.MinValue;
+                    foreach (DataGridViewRow dr in dgvCoordinates.SelectedRows)
+                    {
+                        min = Math.Min(min, dr.Index);
+                        max = Math.Max(max, dr.Index);
+                    }
+                    mea.Parameter1 = string.Format("{0} - {1}", min + 1, max + 1);
+                }
+                else
+                {
+                    mea.Parameter1 = (this.bindingCoordinates.Position + 1).ToString();
+                }
+                OnRequireMessageBox(mea);
+                if (mea.Result == DialogResult.No)
+                    return;
+            }
+
+            if (this.dgvCoordinates.SelectedRows.Count > 0)
+            {
+                foreach (DataGridViewRow dr in dgvCoordinates.SelectedRows)
+                {
+                    ResetCoordinatesData(dr.Index);
+                }
+            }
+            else
+            {
+                ResetCoordinatesData(this.bindingCoordinates.Position);
+            }
+
+            UpdateCalculateEnable();
+        }
+
+        protected void ResetCoordinatesData(int index)
+        {
+            DataRowView drv = (DataRowView)bindingCoordinates[index];
+            drv.Row["Use"] = false;
+            drv.Row["WorldX"] = 0f;
+            drv.Row["WorldY"] = 0f;
+            drv.Row["WorldZ"] = 0f;
+            drv.Row["PixelX"] = 0f;
+            drv.Row["PixelY"] = 0f;
+            drv.Row["WorldA"] = 180f;
+            drv.Row["WorldB"] = 0f;
+            drv.Row["WorldC"] = 180f;
+            drv.Row["WorldL1"] = 0f;
+            drv.Row["WorldL2"] = 0f;
+            drv.Row["WorldFL1"] = 7;
+            drv.Row["WorldFL2"] = 0f;
+            drv.Row["Captured"] = false;
+            UpdateLock(index);
+        }
+        #endregion
+
+        #region Control handlers
+        private void dgvCoordinates_RowValidated(object sender, DataGridViewCellEventArgs e)
+        {
+            UpdateCalculateEnable();
+        }
+
+        private void dgvCoordinates_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex > -1)
+            {
+                if (e.ColumnIndex == 0 && !dgvCoordinates.Rows[e.RowIndex].ReadOnly)
+                {
+                    try
+                    {
+                        this.bindingCoordinates.EndEdit();
+                    }
+                    catch
+                    { }
+                    UpdateCalculateEnable();
+                }
+            }
+        }
+
+        private void dgvCoordinates_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (dgvCoordinates.CurrentCell.RowIndex > -1)
+            {
+                if (dgvCoordinates.IsCurrentCellDirty)
+                    ModifyCalibration(sender, e);
+
+                if (dgvCoordinates.IsCurrentCellDirty && dgvCoordinates.CurrentCell.ColumnIndex == 0 && !dgvCoordinates.Rows[dgvCoordinates.CurrentCell.RowIndex].ReadOnly)
+                {
+                    dgvCoordinates.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            }
+        }
+
+        private void UpdateCalculateEnable()
+        {
+            DataView dv = bindingCoordinates.List as DataView;
+            if (dv != null)
+            {
+                DataRow[] drs = dv.Table.Select(string.Format("Calibration={0} And Use = true", tabCalibrations.SelectedIndex + 1));
+                this.btnCalculate.Enabled = (drs.Length >= 4);
+            }
+        }
+
+        private bool LaunchCommunicationServer()
+        {
+            ServerLaunched = false;
+            if (IsDesignMode())
+                return false;
+
+            if (!MelfaRxM.ServerLive())
+            {
+                if (!MelfaRxM.ServerStart())
+                {
+                    MessageBox.Show(
+                        CalibCore.Properties.Resources.CannotStartCommunicationServer,
+                        CalibCore.Properties.Resources.ApplicationTitle,
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                    return false;
+                }
+                ServerLaunched = true;
+            }
+            return true;
+        }
+
+        // arxgen does not initialize LicenseManager in .net 2.0
+        public static bool IsDesignMode()
+        {
+            bool rc = false;
+            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+            {
+                rc = true;
+            }
+            else if (Process.GetCurrentProcess().ProcessName.ToUpper().Equals("DEVENV") ||
+                     Process.GetCurrentProcess().ProcessName.ToUpper().Equals("VCSEXPRESS"))
+            {
+                rc = true;
+            }
+            else if (AppDomain.CurrentDomain.FriendlyName == "DefaultDomain")
+            {
+                rc = true;
+            }
+            return rc;
+        }
+
+        private void TerminateCommunicationServer()
+        {
+            if (ServerLaunched)
+                MelfaRxM.ServerKill();
+            ServerLaunched = false;
+        }
+
+        private void tsbRobotPosition_Click(object sender, EventArgs e)
+        {
+            if (_Style == CalibratorStyle.ActiveXControl)
+            {
+                MessageEventArgs mea = new MessageEventArgs(
+                    IDS_MS_GET_CURR_POS,
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button1);
+                mea.Parameterized = true;
+                mea.Parameter1 = _RobotControllerID.ToString();
+                OnRequireMessageBox(mea);
+                if (mea.Result == DialogResult.No)
+                    return;
+            }
+            else
+            {
+                bool result = LaunchCommunicationServer();
+                if (!result)
+                    return;
+            }
+            SelectedCalibrationIndex = tabCalibrations.SelectedIndex;
+            SelectedCoordinateIndex = bindingCoordinates.Position;
+            string Data = string.Format("-1\n1");
+
+            if (_Style == CalibratorStyle.DotNetControl)
+                MelfaRxM.RequestService(MID_GetPositions, Data.Length, Data, 0, 0);
+            else
+                MelfaRxM.RequestServiceM(_RobotControllerID, MID_GetPositions, Data.Length, Data, 0, 0, 0);
+        }
+
+        private void btnWriteResult_Click(object sender, EventArgs e)
+        {
+            bool result = this.ValidateChildren();
+            if (!result)
+                return;
+
+            if (_Style == CalibratorStyle.ActiveXControl)
+            {
+                MessageEventArgs mea = new MessageEventArgs(
+                    IDS_MNT_CLB_FILE_NOT_SAVED,
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button1);
+                OnRequireMessageBox(mea);
+                if (mea.Result == DialogResult.No)
+                    return;
+            }
+            else
+            {
+                if (MessageBox.Show(
+                    CalibCore.Properties.Resources.ComfirmToWriteParameters,
+                    CalibCore.Properties.Resources.ApplicationTitle,
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Question,
+                    MessageBoxDefaultButton.Button1) == DialogResult.No)
+                    return;
+
+                result = LaunchCommunicationServer();
+                if (!result)
+                    return;
+            }
+
+            StringBuilder sb = new StringBuilder();
+            sb.Append("1\n1\n");
+            int rowIndex = tabCalibrations.SelectedIndex + 1;
+
+            DataRowView drv = (DataRowView)bindingCalibration.Current;
+            object[] vals = new object[]{rowIndex,
+                    drv.Row["ResultM11"],
+                    drv.Row["ResultM12"],
+                    drv.Row["ResultM13"],
+                    drv.Row["ResultM14"],
+                    drv.Row["ResultM21"],
+                    drv.Row["ResultM22"],
+                    drv.Row["ResultM23"],
+                    drv.Row["ResultM24"],
+                    drv.Row["ResultM31"],
+                    drv.Row["ResultM32"],
+                    drv.Row["ResultM33"],
+                    drv.Row["ResultM34"]};
+            sb.AppendFormat("VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
+            string WriteData = sb.ToString();
+            if (_Style == CalibratorStyle.ActiveXControl)
+            {
+                MelfaRxM.RequestServiceM(_RobotControllerID, MID_WriteParameters, WriteData.Length, WriteData, 0, 0, 0);
+                MessageEventArgs mea = new MessageEventArgs(
+                    IDS_PRM_MS_WRITE_COMPLETE,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Information,
+                    MessageBoxDefaultButton.Button1);
+                OnRequireMessageBox(mea);
+                if (mea.Result == DialogResult.No)
+                    return;
+            }
+            else
+            {
+                MelfaRxM.RequestService(MID_WriteParameters, WriteData.Length, WriteData, 0, 0);
+                System.Windows.Forms.MessageBox.Show(
+                    CalibCore.Properties.Resources.FinishtoWriteParameters,
+                    CalibCore.Properties.Resources.ApplicationTitle,
+                    System.Windows.Forms.MessageBoxButtons.OK,
+                    System.Windows.Forms.MessageBoxIcon.Information);
+            }
+
+            ReadParameter(rowIndex);
+            SetModification(rowIndex - 1, false, ModifyType.Parameter);
+        }
+
+        void ReadParameters()
+        {
+            for (int i = 1; i <= 8; i++)
+            {
+                ReadParameter(i);
+            }
+        }
+
+        void ReadParameter(int index)
+        {
+            string ReadData = string.Format("1\n1\nVSCALB{0}", index);
+            if (_Style == CalibratorStyle.DotNetControl)
+                MelfaRxM.RequestService(MID_ReadParameters, ReadData.Length, ReadData, 0, 0);
+            else
+                MelfaRxM.RequestServiceM(_RobotControllerID, MID_ReadParameters, ReadData.Length, ReadData, 0, 0, 0);
+        }
+
+        private void MelfaRxM_MsgRecvEvent(object sender, EventArgs e)
+        {
+            int serviceID = 0;
+            string recvData = "";
+            int recvDataSize = 0;
+            int dummy = 0;
+            if (MelfaRxM.GetRecvData(ref serviceID, ref recvData, ref recvDataSize, ref dummy) == (int)ResultCode.Succeed)
+            {
+                if (serviceID == MID_GetPositions)
+                {
+                    char[] rs = new char[] { '\n' };
+                    string[] strArray = recvData.Split(rs);
+
+                    DataRow[] rows = dataSet1.Tables["CoordinatesTable"].Select(string.Format("Calibration={0} And Number={1}",
+                        SelectedCalibrationIndex + 1,
+                        SelectedCoordinateIndex + 1));
+                    if (rows.Length > 0)
+                    {
+                        DataRow dr = rows[0];
+                        dr["Use"] = true;
+                        dr["WorldX"] = strArray[15];
+                        dr["WorldY"] = strArray[16];
+                        dr["WorldZ"] = strArray[17];
+                        dr["WorldA"] = strArray[18];
+                        dr["WorldB"] = strArray[19];
+                        dr["WorldC"] = strArray[20];
+                        dr["WorldL1"] = strArray[21];
+                        dr["WorldL2"] = strArray[22];
+                        dr["WorldFL1"] = strArray[10];
+                        dr["WorldFL2"] = strArray[11];
+                        dr["Captured"] = true;
+                        UpdateLock(SelectedCoordinateIndex);
+
+                        SetModification(bindingCalibration.Position, true, ModifyType.Coordinates);
+                        UpdateCalculateEnable();
+                    }
+                }
+                else if (serviceID == MID_ReadParameters)
+                {
+                    char[] rs = new char[] { '\n' };
+                    string[] strArray = recvData.Split(rs);
+                    for (int j = 2; j < strArray.Length; j += 4)
+                    {
+                        RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant;
+                        Regex regex = new Regex(@"(?<name>(VSCALB))(?<index>\d+)", options);
+                        Match match = regex.Match(strArray[j]);
+                        string ParamName = match.Groups["name"].Value;
+                        if (ParamName == "VSCALB")
+                        {
+                            DataTable dataTable = dataSet1.Tables["CalibrationTable"];
+                            DataRow dr = dataTable.Select(string.Format("Calibration={0}", match.Groups["index"].Value))[0];
+                            Regex CSVRegex = new Regex("(?:^|,)(\\\"(?:[^\\\"]+|\\\"\\\")*\\\"|[^,]*)", options);
+                            MatchCollection matches = CSVRegex.Matches(strArray[j + 3]);
+                            dr["CurrentM11"] = matches[0].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM12"] = matches[1].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM13"] = matches[2].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM14"] = matches[3].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM21"] = matches[4].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM22"] = matches[5].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM23"] = matches[6].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM24"] = matches[7].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM31"] = matches[8].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM32"] = matches[9].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM33"] = matches[10].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM34"] = matches[11].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            bindingCalibration.ResetCurrentItem();
+                        }
+                    }
+                }
+            }
+        }
+
+        private void btnMoveRobot_Click(object sender, EventArgs e)
+        {
+            if (!this.ValidateChildren())
+                return;
+            MovingForm form = new MovingForm(this.bindingCalibration, this.bindingCoordinates, this);
+            form.Location = lbSelection.PointToScreen(lbSelection.Location);
+            form.ShowDialog();
+            // require form (calculated m table), force refresh, show result in form
+            bindingCalibration.ResetBindings(false);
+
+            ModifyCalibration(sender, e);
+        }
+
+        #endregion
+    }
+}
