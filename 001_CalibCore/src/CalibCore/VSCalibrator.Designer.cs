@@ -18,4 +18,10 @@ namespace CalibCore
 		Simulator = 2,
 		RemoteConnected = 3,
 	}
+
+	// MELFA RxM の GetRecvData の戻り値.
+	public enum ResultCode
+	{
+		Succeed = 1,
+	}
 }

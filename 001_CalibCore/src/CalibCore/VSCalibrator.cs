@@ -287,8 +287,8 @@ namespace CalibCore
         protected bool ServerLaunched;                                              // サーバ起動
         protected int SelectedCalibrationIndex;                                     // DatagridViewで選択した校正
         protected int SelectedCoordinateIndex;                                      // DatagridViewで選択したデータ
-        protected bool[] _Modifications;                                            // 校正データの修正情報
-        protected bool[] _ModiVSCALB;                                               // ビジョンセンサの設定の変更だけ有無
+        protected bool[] _Modifications = new bool[8];                                    // 校正データの修正情報
+        protected bool[] _ModiVSCALB = new bool[8];                                       // ビジョンセンサの設定の変更だけ有無
         protected CalibratorStyle _Style;                                           // 校正データ保存タイプ
         protected int _RobotControllerID;                                           // コントローラID
         protected int _MechanicID;                                                  // メカニズムID

@@ -84,6 +84,20 @@ namespace CalibCore
         {
             InitLanguage();
             InitializeComponent();
+            // Mono の BindingSource は DataSet の初期化中に設定された DataMember を捨てるので、もう一度設定する.
+            bindingCoordinates.DataMember = "CoordinatesTable";
+            bindingCalibration.DataMember = "CalibrationTable";
+            bindingModels.DataMember = "ModelTable";
+            calibrationRelationBindingSource.DataMember = "CalibrationRelation";
+            // Mono の ComboBox は DataSet の "テーブル.列" を解決できず、校正の切り替えで例外になるので、テーブルを直接渡す.
+            foreach (var combo in new[] { cbMakers, cbLocation, cbTerminationCaharacter, cbMode })
+            {
+                var display = combo.DisplayMember.Split('.');
+                var value = combo.ValueMember.Split('.');
+                combo.DataSource = dataSet1.Tables[display[0]];
+                combo.DisplayMember = display[1];
+                combo.ValueMember = value[1];
+            }
 
             if (!IsDesignMode())
             {
@@ -457,8 +471,9 @@ namespace CalibCore
                 SystemColors.Window))
             {
                 var blend = new Blend();
-                blend.Factors = new[] { 0.8f };
-                blend.Positions = new[] { 1.0f };
+                // Mono の Blend は 0.0 から 1.0 までの位置を要求するので、同じ係数を両端に置く.
+                blend.Factors = new[] { 0.8f, 0.8f };
+                blend.Positions = new[] { 0.0f, 1.0f };
                 backBrush.Blend = blend;
 
                 g.FillRectangle(backBrush, e.Bounds);
