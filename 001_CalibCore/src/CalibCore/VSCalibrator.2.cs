@@ -55,7 +55,8 @@ namespace CalibCore
 				l["ResultM34"] = m[11];
 
 
-				bindingCalibration.ResetCurrentItem();
+				// Mono: ResetCurrentItem does not refresh the bound controls; ResetBindings does.
+				bindingCalibration.ResetBindings(false);
 			}
 			catch (Exception ex)
 			{

@@ -98,6 +98,17 @@ namespace CalibCore
                 combo.DisplayMember = display[1];
                 combo.ValueMember = value[1];
             }
+            // Mono の CurrencyManager は編集中でないと行の変更をコントロールに反映しないので、選択中の座標が変わったら読み直す.
+            bindingCoordinates.ListChanged += (sender, e) =>
+            {
+                if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == bindingCoordinates.Position)
+                {
+                    foreach (Binding binding in bindingCoordinates.CurrencyManager.Bindings)
+                    {
+                        binding.ReadValue();
+                    }
+                }
+            };
 
             if (!IsDesignMode())
             {

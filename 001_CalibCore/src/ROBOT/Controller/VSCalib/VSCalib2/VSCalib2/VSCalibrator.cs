@@ -634,7 +634,8 @@ namespace CalibCore
                             dr["CurrentM32"] = matches[9].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
                             dr["CurrentM33"] = matches[10].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
                             dr["CurrentM34"] = matches[11].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            bindingCalibration.ResetCurrentItem();
+                            // Mono: ResetCurrentItem does not refresh the bound controls; ResetBindings does.
+                            bindingCalibration.ResetBindings(false);
                         }
                     }
                 }
