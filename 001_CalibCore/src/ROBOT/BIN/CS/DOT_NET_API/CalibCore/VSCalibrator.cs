@@ -588,6 +588,11 @@ namespace CalibCore
         private void UpdateLock(int RowIndex)
         {
             var row = dgvCoordinates.Rows[RowIndex];
+            // Mono は編集中のセルの古い値を変更がなくても書き戻すので、書き換えた行の編集は取り消す.
+            if (dgvCoordinates.CurrentCellAddress.Y == RowIndex)
+            {
+                dgvCoordinates.CancelEdit();
+            }
             row.ReadOnly = !(bool)row.Cells["colCaptured"].Value;
             if (row.ReadOnly)
             {
