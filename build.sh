@@ -10,4 +10,4 @@ for out in examples/CalibratorHost/bin/Debug/net48 tests/CalibCore.Tests/bin/Deb
 done
 [ "${1:-}" = "--no-test" ] && exit 0
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/CalibCore.Tests/bin/Debug/net48/CalibCore.Tests.dll -noshadow
+timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/CalibCore.Tests/bin/Debug/net48/CalibCore.Tests.dll -noshadow

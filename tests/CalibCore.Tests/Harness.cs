@@ -93,8 +93,8 @@ namespace CalibCore.Tests
 			Pump(() => DateTime.Now >= end);
 		}
 
-		// Handles the modal dialogs that open from now on, one handler each, in order.
-		public static void Dialogs(params Action<Form>[] handlers)
+		// Handles the modal dialogs that open from now on, one handler each, in order; disposing stops it.
+		public static IDisposable Dialogs(params Action<Form>[] handlers)
 		{
 			var queue = new Queue<Action<Form>>(handlers);
 			var handled = new HashSet<Form>();
@@ -110,10 +110,27 @@ namespace CalibCore.Tests
 				queue.Dequeue()(dialog);
 				if (queue.Count == 0)
 				{
-					timer.Dispose();
+					timer.Stop();
 				}
 			};
 			timer.Start();
+			return timer;
+		}
+
+		// Fills the file name of a file dialog in and accepts it.
+		public static Action<Form> File(string path)
+		{
+			return dialog =>
+			{
+				var name = All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+				name.Text = path;
+				((Button)dialog.AcceptButton).PerformClick();
+			};
+		}
+
+		static IEnumerable<Control> All(Control control)
+		{
+			return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
 		}
 
 		public static Action<Form> Reply(DialogResult result)

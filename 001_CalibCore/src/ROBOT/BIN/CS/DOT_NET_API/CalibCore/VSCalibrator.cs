@@ -697,7 +697,6 @@ namespace CalibCore
 
                 bindingCoordinates.CancelEdit();
                 bindingCalibration.CancelEdit();
-                bindingCoordinates.SuspendBinding();
 
                 var document = new System.Xml.XmlDocument();
                 document.XmlResolver = null;
@@ -716,6 +715,7 @@ namespace CalibCore
                     return;
                 }
 
+                bindingCoordinates.SuspendBinding();
                 InitData(false);
 
                 foreach (System.Xml.XmlNode calibrationNode in root.SelectNodes("Calibration"))

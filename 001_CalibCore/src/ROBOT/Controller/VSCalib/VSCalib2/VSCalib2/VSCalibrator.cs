@@ -74,6 +74,10 @@ namespace CalibCore
                     xw.WriteString(dr["ResultM13"].ToString());
                     xw.WriteEndElement();
 
+                    xw.WriteStartElement("ResultM14");
+                    xw.WriteString(dr["ResultM14"].ToString());
+                    xw.WriteEndElement();
+
                     xw.WriteStartElement("ResultM21");
                     xw.WriteString(dr["ResultM21"].ToString());
                     xw.WriteEndElement();
@@ -84,6 +88,10 @@ namespace CalibCore
 
                     xw.WriteStartElement("ResultM23");
                     xw.WriteString(dr["ResultM23"].ToString());
+                    xw.WriteEndElement();
+
+                    xw.WriteStartElement("ResultM24");
+                    xw.WriteString(dr["ResultM24"].ToString());
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM31");
