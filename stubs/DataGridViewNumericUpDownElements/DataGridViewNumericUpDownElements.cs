@@ -30,9 +30,26 @@ namespace DataGridViewNumericUpDownElements
 			get { return typeof(DataGridViewNumericUpDownEditingControl); }
 		}
 
+		// Every row's cell is a clone of the column's template: it must stay of this type.
+		public override object Clone()
+		{
+			var clone = (DataGridViewCell)Activator.CreateInstance(GetType());
+			if (HasStyle)
+			{
+				clone.Style = new DataGridViewCellStyle(Style);
+			}
+			clone.ValueType = ValueType;
+			return clone;
+		}
+
 		public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
 		{
-			base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+			// Mono's text box cell would put an editing text box of its own in place of this cell's
+			// control; there the editing control needs nothing from the base cell.
+			if (Type.GetType("Mono.Runtime") == null)
+			{
+				base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+			}
 
 			var control = DataGridView.EditingControl as DataGridViewNumericUpDownEditingControl;
 			var column = OwningColumn as DataGridViewNumericUpDownColumn;
@@ -48,6 +65,11 @@ namespace DataGridViewNumericUpDownElements
 	public class DataGridViewNumericUpDownEditingControl : NumericUpDown, IDataGridViewEditingControl
 	{
 		bool notifying;
+
+		public DataGridViewNumericUpDownEditingControl()
+		{
+			Box.TextChanged += (sender, e) => NotifyChanged();
+		}
 
 		// The text box inside the up-down control: the text commands act on it.
 		TextBox Box
@@ -175,12 +197,6 @@ namespace DataGridViewNumericUpDownElements
 		protected override void OnValueChanged(EventArgs e)
 		{
 			base.OnValueChanged(e);
-			NotifyChanged();
-		}
-
-		protected override void OnTextChanged(EventArgs e)
-		{
-			base.OnTextChanged(e);
 			NotifyChanged();
 		}
 

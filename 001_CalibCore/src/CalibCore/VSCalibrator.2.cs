@@ -150,6 +150,11 @@ namespace CalibCore
 			{
 				dgvCoordinates.CurrentCell = dgvCoordinates[0, dgvCoordinates.CurrentRow.Index];
 				dgvCoordinates.SelectAll();
+				// Mono: in RowHeaderSelect mode SelectAll selects the cells but not the rows.
+				foreach (DataGridViewRow row in dgvCoordinates.Rows)
+				{
+					row.Selected = true;
+				}
 			}
 		}
 

@@ -110,6 +110,15 @@ namespace CalibCore
                 }
             };
 
+            // Mono の DataGridView は CurrentCellDirtyStateChanged を起こさないので、座標の値が変わったら修正ありとする.
+            CoordinatesTable.ColumnChanging += (sender, e) =>
+            {
+                if (!Equals(e.ProposedValue, e.Row[e.Column]))
+                {
+                    ModifyCalibration(sender, e);
+                }
+            };
+
             if (!IsDesignMode())
             {
                 InitData(true);
