@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -43,6 +44,7 @@ namespace CalibratorHost
 				e.Result = DialogResult.OK;
 			};
 			calibrator.btnClose.Click += (sender, e) => Close();
+			calibrator.SetInitialDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Calibrations"));
 			if (args.Contains("ActiveX"))
 			{
 				calibrator.Style = CalibratorStyle.ActiveXControl;

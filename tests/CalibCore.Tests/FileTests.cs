@@ -62,6 +62,8 @@ namespace CalibCore.Tests
 			{
 				host.Calibrator.SetInitialDirectory(Path.Combine(folder, "sub"));
 				Fill(host);
+				host.Point(1, 1)["Captured"] = true;
+				host.Point(1, 1)["WorldX"] = 5f;
 				using (Ui.Dialogs(Ui.File(path)))
 				{
 					Assert.True(host.Calibrator.DoSaveData(false));
@@ -82,6 +84,8 @@ namespace CalibCore.Tests
 				}
 				AssertFilled(host);
 				Assert.False(host.Calibrator.IsModified(ModifyType.Both));
+				Assert.Equal(5, double.Parse(host.Get<Label>("lbValueX").Text));
+				Assert.True(host.Get<Button>("btnMoveRobot").Enabled);
 				host.SelectTab(1);
 				Assert.False(host.Get<DataGridView>("dgvCoordinates").Rows[2].ReadOnly);
 			}

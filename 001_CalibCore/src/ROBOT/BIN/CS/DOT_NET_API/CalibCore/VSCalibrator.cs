@@ -98,18 +98,14 @@ namespace CalibCore
                 combo.DisplayMember = display[1];
                 combo.ValueMember = value[1];
             }
-            // Mono の CurrencyManager は編集中でないと行の変更をコントロールに反映しないので、選択中の座標が変わったら読み直す.
+            // 選択中の座標が変わったら読み直す (ReadCurrentCoordinate).
             bindingCoordinates.ListChanged += (sender, e) =>
             {
                 if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == bindingCoordinates.Position)
                 {
-                    foreach (Binding binding in bindingCoordinates.CurrencyManager.Bindings)
-                    {
-                        binding.ReadValue();
-                    }
+                    ReadCurrentCoordinate();
                 }
             };
-
             // Mono の DataGridView は CurrentCellDirtyStateChanged を起こさないので、座標の値が変わったら修正ありとする.
             CoordinatesTable.ColumnChanging += (sender, e) =>
             {
@@ -131,6 +127,15 @@ namespace CalibCore
                     TerminateCommunicationServer();
                 }
             });
+        }
+
+        // Mono の CurrencyManager は編集中でない行の変更も ResumeBinding もコントロールに反映しないので、選択中の座標を読み直す.
+        private void ReadCurrentCoordinate()
+        {
+            foreach (Binding binding in bindingCoordinates.CurrencyManager.Bindings)
+            {
+                binding.ReadValue();
+            }
         }
 
         private void InitLanguage()
@@ -813,6 +818,7 @@ namespace CalibCore
 
                 UpdateCalculateEnable();
                 bindingCoordinates.ResumeBinding();
+                ReadCurrentCoordinate();
 
                 for (var i = 0; i < tabCalibrations.TabPages.Count; i++)
                 {
