@@ -7,7 +7,6 @@ namespace CalibCore.Tests
 {
 	public class CalculateTests
 	{
-		static readonly string[] Elements = { "M11", "M12", "M13", "M14", "M21", "M22", "M23", "M24", "M31", "M32", "M33", "M34" };
 
 		// A camera whose images of the points below are exact in single precision.
 		static readonly double[] Camera = { 2, 1, 1, 320, -1, -2, 1, 240, 0, 0, -1.0 / 512, 1 };
@@ -36,8 +35,7 @@ namespace CalibCore.Tests
 			host.Call("UpdateCalculateEnable");
 			Assert.True(host.Get<Button>("btnCalculate").Enabled);
 			host.Get<Button>("btnCalculate").PerformClick();
-			var calibration = host.Get<TabControl>("tabCalibrations").SelectedIndex + 1;
-			return Elements.Select(e => (double)host.Calibration(calibration)["Result" + e]).ToArray();
+			return host.Matrix(host.Get<TabControl>("tabCalibrations").SelectedIndex + 1, "Result");
 		}
 
 		[Fact]
@@ -61,7 +59,7 @@ namespace CalibCore.Tests
 				var result = Calculate(host);
 				for (var i = 0; i < 12; i++)
 				{
-					Assert.True(Math.Abs(result[i] - Camera[i]) <= 1e-6 * Math.Max(1, Math.Abs(Camera[i])), Elements[i] + ": " + result[i]);
+					Assert.True(Math.Abs(result[i] - Camera[i]) <= 1e-6 * Math.Max(1, Math.Abs(Camera[i])), Host.Elements[i] + ": " + result[i]);
 				}
 				Assert.Equal(320, double.Parse(host.Get<TextBox>("tbResultM14").Text), 6);
 				Assert.True(host.Calibrator.IsModified(ModifyType.Parameter));

@@ -7,19 +7,13 @@ namespace CalibCore.Tests
 {
 	public class ControllerTests
 	{
-		static readonly string[] Elements = { "M11", "M12", "M13", "M14", "M21", "M22", "M23", "M24", "M31", "M32", "M33", "M34" };
 		static readonly double[] Values = Enumerable.Range(1, 12).Select(i => i + 0.25).ToArray();
-
-		static double[] Matrix(Host host, int calibration, string kind)
-		{
-			return Elements.Select(e => (double)host.Calibration(calibration)[kind + e]).ToArray();
-		}
 
 		static void SetResult(Host host, int calibration, double[] values)
 		{
 			for (var i = 0; i < 12; i++)
 			{
-				host.Calibration(calibration)["Result" + Elements[i]] = values[i];
+				host.Calibration(calibration)["Result" + Host.Elements[i]] = values[i];
 			}
 			host.Get<BindingSource>("bindingCalibration").ResetBindings(false);
 		}
@@ -32,8 +26,8 @@ namespace CalibCore.Tests
 			using (var host = new Host())
 			{
 				Ui.Pump(() => (double)host.Calibration(8)["CurrentM34"] == Values[0]);
-				Assert.Equal(Values, Matrix(host, 2, "Current"));
-				Assert.Equal(Values.Reverse(), Matrix(host, 8, "Current"));
+				Assert.Equal(Values, host.Matrix(2, "Current"));
+				Assert.Equal(Values.Reverse(), host.Matrix(8, "Current"));
 			}
 		}
 
@@ -69,7 +63,7 @@ namespace CalibCore.Tests
 				Ui.Dialogs(Ui.Reply(DialogResult.Yes), Ui.Reply(DialogResult.OK));
 				host.Get<Button>("btnWriteResult").PerformClick();
 				Ui.Pump(() => (double)host.Calibration(4)["CurrentM34"] == Values[11]);
-				Assert.Equal(Values, Matrix(host, 4, "Current"));
+				Assert.Equal(Values, host.Matrix(4, "Current"));
 				Assert.Equal(Values, Controller.Parameter(4));
 			}
 		}
@@ -211,7 +205,7 @@ namespace CalibCore.Tests
 				var command = "1\nMOV (1,2,3,180,0,180,0,0)(7,0)";
 				host.Get<AxMelfaRxM>("MelfaRxM").RequestService(111, command.Length, command, 0, 0);
 				Ui.Pump(200);
-				Assert.Equal(Values, Matrix(host, 1, "Current"));
+				Assert.Equal(Values, host.Matrix(1, "Current"));
 				Assert.False(host.Calibrator.IsModified(ModifyType.Both));
 			}
 		}

@@ -9,7 +9,6 @@ namespace CalibCore.Tests
 {
 	public class FileTests : IDisposable
 	{
-		static readonly string[] Elements = { "M11", "M12", "M13", "M14", "M21", "M22", "M23", "M24", "M31", "M32", "M33", "M34" };
 		readonly string folder = Path.Combine(Path.GetTempPath(), "calibcore-" + Guid.NewGuid().ToString("N"));
 
 		public void Dispose()
@@ -34,7 +33,7 @@ namespace CalibCore.Tests
 			calibration["OffsetZ"] = -2f;
 			for (var i = 0; i < 12; i++)
 			{
-				calibration["Result" + Elements[i]] = i + 0.125;
+				calibration["Result" + Host.Elements[i]] = i + 0.125;
 			}
 		}
 
@@ -44,7 +43,7 @@ namespace CalibCore.Tests
 			Assert.Equal(new object[] { true, true, 12.5f, -7.25f, 5 }, new[] { "Use", "Captured", "WorldX", "PixelY", "WorldFL1" }.Select(c => point[c]));
 			var calibration = host.Calibration(2);
 			Assert.Equal(new object[] { 1.5f, 0f, -2f }, new[] { "OffsetX", "OffsetY", "OffsetZ" }.Select(c => calibration[c]));
-			Assert.Equal(Enumerable.Range(0, 12).Select(i => i + 0.125), Elements.Select(e => (double)calibration["Result" + e]));
+			Assert.Equal(Enumerable.Range(0, 12).Select(i => i + 0.125), host.Matrix(2, "Result"));
 		}
 
 		// Marks the teaching points of calibration 1 modified, as resetting one does.

@@ -17,6 +17,8 @@ namespace CalibCore.Tests
 	// A form holding one VSCalibrator, shown as a host program shows it.
 	sealed class Host : IDisposable
 	{
+		public static readonly string[] Elements = { "M11", "M12", "M13", "M14", "M21", "M22", "M23", "M24", "M31", "M32", "M33", "M34" };
+
 		public readonly Form Form = new Form { ClientSize = new Size(1000, 700) };
 		public readonly VSCalibrator Calibrator = new VSCalibrator { Dock = DockStyle.Fill };
 		public readonly List<MessageEventArgs> Messages = new List<MessageEventArgs>();
@@ -54,6 +56,12 @@ namespace CalibCore.Tests
 		public DataRow Calibration(int number)
 		{
 			return Calibrator.dataSet1.Tables["CalibrationTable"].Select("Calibration=" + number)[0];
+		}
+
+		// The 12 values of the calibration's result ("Result") or current ("Current") matrix, row by row.
+		public double[] Matrix(int calibration, string kind)
+		{
+			return Elements.Select(e => (double)Calibration(calibration)[kind + e]).ToArray();
 		}
 
 		public DataRow Point(int calibration, int number)
