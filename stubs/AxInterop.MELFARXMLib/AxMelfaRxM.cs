@@ -147,16 +147,16 @@ namespace AxMELFARXMLib
 			{
 				case MID_ReadParameters:
 				{
-					var values = Parameter(lines, 2);
+					var values = Parameter(lines);
 					if (values == null)
 					{
 						return null;
 					}
-					return string.Join("\n", "1", "1", lines[2], "12", "REAL", string.Join(",", values.Select(Text)));
+					return string.Join("\n", "1", "1", lines[2], "12", "REAL", string.Join(",", values.Select(Format)));
 				}
 				case MID_WriteParameters:
 				{
-					var values = Parameter(lines, 2);
+					var values = Parameter(lines);
 					var numbers = lines.Length > 3 ? Numbers(lines[3]) : null;
 					if (values == null || numbers == null || numbers.Length != values.Length)
 					{
@@ -172,7 +172,7 @@ namespace AxMELFARXMLib
 					answer[11] = flags[1].ToString(CultureInfo.InvariantCulture);
 					for (var i = 0; i < position.Length; i++)
 					{
-						answer[15 + i] = Text(position[i]);
+						answer[15 + i] = Format(position[i]);
 					}
 					return string.Join("\n", answer);
 				}
@@ -194,10 +194,10 @@ namespace AxMELFARXMLib
 			return null;
 		}
 
-		// The values of parameter VSCALBn named at lines[index], or null for any other name.
-		static double[] Parameter(string[] lines, int index)
+		// The values of parameter VSCALBn named at lines[2], or null for any other name.
+		static double[] Parameter(string[] lines)
 		{
-			var match = lines.Length > index ? Regex.Match(lines[index], @"^VSCALB([1-8])$") : Match.Empty;
+			var match = lines.Length > 2 ? Regex.Match(lines[2], @"^VSCALB([1-8])$") : Match.Empty;
 			return match.Success ? parameters[int.Parse(match.Groups[1].Value) - 1] : null;
 		}
 
@@ -216,7 +216,7 @@ namespace AxMELFARXMLib
 			return numbers.ToArray();
 		}
 
-		static string Text(double number)
+		static string Format(double number)
 		{
 			return number.ToString("R", CultureInfo.InvariantCulture);
 		}
