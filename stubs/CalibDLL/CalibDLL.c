@@ -8,7 +8,8 @@
  *                                     point sets normalised first, and the minimum-norm solution where
  *                                     the points leave P underdetermined (all of them on one plane).
  *                                     Returns 0, or -1 with fewer than 4 points and -2 when the points
- *                                     determine nothing (all alike); on failure the last matrix stays.
+ *                                     determine nothing (all at one world position); on failure the last
+ *                                     matrix stays.
  *                                     The points are cleared afterwards.
  *   Calb_GetPMatrix(matrix34)         copies the last matrix, row by row; returns 0.
  * Built with: cc -shared -fPIC -O2 -o libCalibDLL.so CalibDLL.c -lm
@@ -148,7 +149,8 @@ int Calb_Calibrate(void)
 				e[row * 4 + 3] = 1;
 				b[i * 2 + row] = xn;
 			}
-		if (solve(a, b, count * 2, p) > 0) {
+		/* Columns 3 and 7 alone give rank 2, and one world position at most rank 3. */
+		if (solve(a, b, count * 2, p) > 3) {
 			/* P' in full, then P = Ti^-1 P' Tw. */
 			memcpy(q, p, UNKNOWNS * sizeof(double));
 			q[11] = 1 + sw * (p[8] * cw[0] + p[9] * cw[1] + p[10] * cw[2]);

@@ -49,6 +49,19 @@ namespace CalibCore.Tests
 			using (var host = new Host())
 			{
 				host.SelectTab(2);
+				// Four captures at one place determine nothing: the result stays as it was.
+				for (var i = 0; i < 4; i++)
+				{
+					SetPoint(host, 3, i + 1, true, world[4], Project(Camera, world[4]));
+				}
+				var told = false;
+				using (Ui.Dialogs(dialog => { told = true; dialog.DialogResult = DialogResult.OK; }))
+				{
+					Assert.Equal(new double[12], Calculate(host));
+				}
+				Assert.True(told);
+				Assert.False(host.Calibrator.IsModified(ModifyType.Parameter));
+
 				for (var i = 0; i < world.Length; i++)
 				{
 					SetPoint(host, 3, i + 1, true, world[i], Project(Camera, world[i]));

@@ -59,9 +59,12 @@ namespace CalibCore.Tests
 			using (var host = new Host())
 			{
 				host.SelectTab(3);
-				SetResult(host, 4, Values);
 				Ui.Dialogs(Ui.Reply(DialogResult.Yes), Ui.Reply(DialogResult.OK));
-				host.Get<Button>("btnWriteResult").PerformClick();
+				using (new CommaCulture())
+				{
+					SetResult(host, 4, Values);
+					host.Get<Button>("btnWriteResult").PerformClick();
+				}
 				Ui.Pump(() => (double)host.Calibration(4)["CurrentM34"] == Values[11]);
 				Assert.Equal(Values, host.Matrix(4, "Current"));
 				Assert.Equal(Values, Controller.Parameter(4));
@@ -96,11 +99,13 @@ namespace CalibCore.Tests
 			{
 				host.SelectTab(5);
 				var box = host.Get<TextBox>("tbResultM11");
-				box.Text = "2.5";
-				box.Modified = true;
 				host.Calibration(7)["ResultM11"] = 9.0;
-
-				Assert.True(host.Calibrator.DoWriteParameters());
+				using (new CommaCulture())
+				{
+					box.Text = "2,5";
+					box.Modified = true;
+					Assert.True(host.Calibrator.DoWriteParameters());
+				}
 				Ui.Pump(200);
 				Assert.Equal(2.5, Controller.Parameter(6)[0]);
 				Assert.Equal(0, Controller.Parameter(7)[0]);
@@ -108,13 +113,13 @@ namespace CalibCore.Tests
 			}
 		}
 
-		// Opens MovingForm on point 1 of calibration 1 at (100, 50, 300) with offset Z 20, presses one
+		// Opens MovingForm on point 1 of calibration 1 at (100.5, 50, 300) with offset Z 20, presses one
 		// of its buttons and closes it; returns whether the buttons were disabled right after.
 		static bool Move(Host host, string button)
 		{
 			var point = host.Point(1, 1);
 			point["Captured"] = true;
-			point["WorldX"] = 100f;
+			point["WorldX"] = 100.5f;
 			point["WorldY"] = 50f;
 			point["WorldZ"] = 300f;
 			host.Calibration(1)["OffsetZ"] = 20f;
@@ -144,8 +149,11 @@ namespace CalibCore.Tests
 					e.EditSlotNumber = 2;
 					e.Result = DialogResult.OK;
 				};
-				Assert.True(Move(host, "btnMoveByLinear"));
-				Assert.Equal(new double[] { 100, 50, 320, 180, 0, 180, 0, 0, 7, 0 }, Controller.Position());
+				using (new CommaCulture())
+				{
+					Assert.True(Move(host, "btnMoveByLinear"));
+				}
+				Assert.Equal(new double[] { 100.5, 50, 320, 180, 0, 180, 0, 0, 7, 0 }, Controller.Position());
 				Assert.Equal(1, slots);
 			}
 		}

@@ -64,6 +64,7 @@ namespace CalibCore.Tests
 				host.Point(1, 1)["Captured"] = true;
 				host.Point(1, 1)["WorldX"] = 5f;
 				using (Ui.Dialogs(Ui.File(path)))
+				using (new CommaCulture())
 				{
 					Assert.True(host.Calibrator.DoSaveData(false));
 				}
@@ -78,6 +79,7 @@ namespace CalibCore.Tests
 				Assert.Equal("", host.Get<SaveFileDialog>("saveCalibratorDialog").FileName);
 
 				using (Ui.Dialogs(Ui.File(path)))
+				using (new CommaCulture())
 				{
 					host.Calibrator.DoLoadData();
 				}
@@ -168,11 +170,13 @@ namespace CalibCore.Tests
 		}
 
 		[Fact]
-		public void AFileOfAnotherKindChangesNothing()
+		public void AFileOfAnotherKindOrBrokenChangesNothing()
 		{
 			var path = Path.Combine(folder, "d.ccc");
+			var broken = Path.Combine(folder, "e.ccc");
 			Directory.CreateDirectory(folder);
 			File.WriteAllText(path, "<Settings Version=\"1.0\"><Calibration Number=\"2\"><OffsetX>9</OffsetX></Calibration></Settings>");
+			File.WriteAllText(broken, "<Calibrations Version=\"1.0\"><Calibration Number=\"2\"><OffsetX>9</Off");
 			using (var host = new Host())
 			{
 				host.Calibrator.SetInitialDirectory(folder);
@@ -181,6 +185,13 @@ namespace CalibCore.Tests
 				{
 					host.Calibrator.DoLoadData();
 				}
+				var told = false;
+				using (Ui.Dialogs(Ui.File(broken), dialog => { told = true; dialog.DialogResult = DialogResult.OK; }))
+				{
+					host.Calibrator.DoLoadData();
+				}
+				Assert.True(told);
+				Assert.Equal("", host.Get<SaveFileDialog>("saveCalibratorDialog").FileName);
 				AssertFilled(host);
 				host.SelectTab(1);
 				host.Get<BindingSource>("bindingCoordinates").Position = 2;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -79,6 +80,22 @@ namespace CalibCore.Tests
 		{
 			Form.Dispose();
 			Ui.Pump(50);
+		}
+	}
+
+	// Runs the code inside its using block under a culture that writes decimal commas.
+	sealed class CommaCulture : IDisposable
+	{
+		readonly CultureInfo before = Thread.CurrentThread.CurrentCulture;
+
+		public CommaCulture()
+		{
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+		}
+
+		public void Dispose()
+		{
+			Thread.CurrentThread.CurrentCulture = before;
 		}
 	}
 

@@ -153,6 +153,15 @@ namespace CalibCore.Tests
 				Assert.False((bool)host.Point(3, 5)["Captured"]);
 				Assert.Equal(90f, host.Point(3, 6)["WorldA"]);
 				Assert.True(host.Calibrator.IsModified(ModifyType.Coordinates));
+				Assert.Equal(new[] { 3, 4, 5 }, Grid(host).SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i));
+
+				// Near the last row: what is left over is not pasted.
+				host.Call("SetModification", 2, false, ModifyType.Both);
+				SelectRows(host, 18);
+				host.Calibrator.DoPasteCommand();
+				Assert.Equal(new object[] { 11f, 0f }, new[] { 19, 20 }.Select(n => host.Point(3, n)["WorldX"]));
+				Assert.Equal(new[] { 18, 19 }, Grid(host).SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i));
+				Assert.True(host.Calibrator.IsModified(ModifyType.Coordinates));
 			}
 		}
 

@@ -677,11 +677,11 @@ namespace CalibCore
 			// 移動命令を組み立てる
 			if (sender.Equals(this.btnMoveByJoint))
 			{
-				command = string.Format("{10}\nMOV ({0},{1},{2},{3},{4},{5},{6},{7})({8},{9})", parameter);
+				command = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{10}\nMOV ({0},{1},{2},{3},{4},{5},{6},{7})({8},{9})", parameter);
 			}
 			else
 			{
-				command = string.Format("{10}\nMVS ({0},{1},{2},{3},{4},{5},{6},{7})({8},{9})", parameter);
+				command = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{10}\nMVS ({0},{1},{2},{3},{4},{5},{6},{7})({8},{9})", parameter);
 			}
 			this.MelfaRxM.RequestService(MID_DirectExecution, command.Length, command, 0, 0);
 		}

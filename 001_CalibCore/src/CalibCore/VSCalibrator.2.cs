@@ -34,6 +34,11 @@ namespace CalibCore
 						ret = Calb_AddPoints(Convert.ToDouble(key["WorldX"]), Convert.ToDouble(key["WorldY"]), Convert.ToDouble(key["WorldZ"]), Convert.ToDouble(key["PixelX"]), Convert.ToDouble(key["PixelY"]));
 					}
 					ret = Calb_Calibrate();
+					if (ret != 0)
+					{
+						MessageBox.Show(Properties.Resources.CannotCalcurate, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						return;
+					}
 				}
 
 				double[] m = new double[12];
@@ -522,6 +527,8 @@ namespace CalibCore
 
 								line++;
 								if (line == parts.Length) break;
+								// the copied text ends with a newline, and no row follows the last one
+								if ((line == parts.Length - 1 && parts[line].Length == 0) || bindingCoordinates.Position + line >= bindingCoordinates.Count) break;
 							}
 
 							if (count > 0)

@@ -707,14 +707,20 @@ namespace CalibCore
 
             if (openCalibratorDialog.ShowDialog() == DialogResult.OK)
             {
-                saveCalibratorDialog.FileName = openCalibratorDialog.FileName;
-
                 bindingCoordinates.CancelEdit();
                 bindingCalibration.CancelEdit();
 
                 var document = new System.Xml.XmlDocument();
                 document.XmlResolver = null;
-                document.Load(openCalibratorDialog.FileName);
+                try
+                {
+                    document.Load(openCalibratorDialog.FileName);
+                }
+                catch (Exception exp)
+                {
+                    MessageBox.Show(exp.Message, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 var root = document.SelectSingleNode("Calibrations") as System.Xml.XmlElement;
                 if (root == null)
                 {
@@ -729,6 +735,7 @@ namespace CalibCore
                     return;
                 }
 
+                saveCalibratorDialog.FileName = openCalibratorDialog.FileName;
                 bindingCoordinates.SuspendBinding();
                 InitData(false);
 

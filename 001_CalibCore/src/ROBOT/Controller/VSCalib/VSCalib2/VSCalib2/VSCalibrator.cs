@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using System.Data;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -45,69 +46,70 @@ namespace CalibCore
                 xw.WriteStartDocument(true);
                 xw.WriteStartElement("Calibrations");
                 xw.WriteAttributeString("Version", "1.0");
+                // numbers are written culture-independently, as the load reads them back through dataSet1
                 foreach (DataRow dr in dataSet1.Tables["CalibrationTable"].Rows)
                 {
                     xw.WriteStartElement("Calibration");
                     xw.WriteAttributeString("Number", dr["Calibration"].ToString());
 
                     xw.WriteStartElement("OffsetX");
-                    xw.WriteString(dr["OffsetX"].ToString());
+                    xw.WriteString(Convert.ToString(dr["OffsetX"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("OffsetY");
-                    xw.WriteString(dr["OffsetY"].ToString());
+                    xw.WriteString(Convert.ToString(dr["OffsetY"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("OffsetZ");
-                    xw.WriteString(dr["OffsetZ"].ToString());
+                    xw.WriteString(Convert.ToString(dr["OffsetZ"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM11");
-                    xw.WriteString(dr["ResultM11"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM11"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM12");
-                    xw.WriteString(dr["ResultM12"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM12"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM13");
-                    xw.WriteString(dr["ResultM13"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM13"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM14");
-                    xw.WriteString(dr["ResultM14"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM14"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM21");
-                    xw.WriteString(dr["ResultM21"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM21"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM22");
-                    xw.WriteString(dr["ResultM22"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM22"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM23");
-                    xw.WriteString(dr["ResultM23"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM23"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM24");
-                    xw.WriteString(dr["ResultM24"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM24"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM31");
-                    xw.WriteString(dr["ResultM31"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM31"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM32");
-                    xw.WriteString(dr["ResultM32"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM32"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM33");
-                    xw.WriteString(dr["ResultM33"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM33"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("ResultM34");
-                    xw.WriteString(dr["ResultM34"].ToString());
+                    xw.WriteString(Convert.ToString(dr["ResultM34"], CultureInfo.InvariantCulture));
                     xw.WriteEndElement();
 
                     xw.WriteStartElement("Coordinates");
@@ -124,43 +126,43 @@ namespace CalibCore
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldX");
-                        xw.WriteString(drCoord["WorldX"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldX"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldY");
-                        xw.WriteString(drCoord["WorldY"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldY"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldZ");
-                        xw.WriteString(drCoord["WorldZ"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldZ"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("PixelX");
-                        xw.WriteString(drCoord["PixelX"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["PixelX"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("PixelY");
-                        xw.WriteString(drCoord["PixelY"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["PixelY"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldA");
-                        xw.WriteString(drCoord["WorldA"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldA"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldB");
-                        xw.WriteString(drCoord["WorldB"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldB"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldC");
-                        xw.WriteString(drCoord["WorldC"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldC"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldL1");
-                        xw.WriteString(drCoord["WorldL1"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldL1"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldL2");
-                        xw.WriteString(drCoord["WorldL2"].ToString());
+                        xw.WriteString(Convert.ToString(drCoord["WorldL2"], CultureInfo.InvariantCulture));
                         xw.WriteEndElement();
 
                         xw.WriteStartElement("WorldFL1");
@@ -267,7 +269,7 @@ namespace CalibCore
                         dr["ResultM32"],
                         dr["ResultM33"],
                         dr["ResultM34"]};
-                    sb.AppendFormat("VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
+                    sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
                     string WriteData = sb.ToString();
                     if (_Style == CalibratorStyle.ActiveXControl)
                         MelfaRxM.RequestServiceM(_RobotControllerID, MID_WriteParameters, WriteData.Length, WriteData, 0, 0, 0);
@@ -532,7 +534,7 @@ namespace CalibCore
                     drv.Row["ResultM32"],
                     drv.Row["ResultM33"],
                     drv.Row["ResultM34"]};
-            sb.AppendFormat("VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
             string WriteData = sb.ToString();
             if (_Style == CalibratorStyle.ActiveXControl)
             {
