@@ -269,7 +269,7 @@ namespace CalibCore
                         dr["ResultM32"],
                         dr["ResultM33"],
                         dr["ResultM34"]};
-                    sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
+                    sb.AppendFormat(CultureInfo.InvariantCulture, "VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
                     string WriteData = sb.ToString();
                     if (_Style == CalibratorStyle.ActiveXControl)
                         MelfaRxM.RequestServiceM(_RobotControllerID, MID_WriteParameters, WriteData.Length, WriteData, 0, 0, 0);
@@ -534,7 +534,7 @@ namespace CalibCore
                     drv.Row["ResultM32"],
                     drv.Row["ResultM33"],
                     drv.Row["ResultM34"]};
-            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "VSCALB{0}\n{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12}", vals);
             string WriteData = sb.ToString();
             if (_Style == CalibratorStyle.ActiveXControl)
             {
