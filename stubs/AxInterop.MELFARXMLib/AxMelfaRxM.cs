@@ -1,8 +1,8 @@
 // Stand-in for the MELFA RxM ActiveX control (AxMELFARXMLib.AxMelfaRxM, whose real Windows Forms
-// wrapper is 003_part) together with its communication server and a robot controller, none of which
-// can run here. It is a plain Control with only the members CalibCore calls, talking to one simulated
-// controller that every instance in the process shares, as the real communication server is one
-// process for all its clients.
+// wrapper is in AxInterop.MELFARXMLib/) together with its communication server and a robot
+// controller, none of which can run here. It is a plain Control with only the members CalibCore
+// calls, talking to one simulated controller that every instance in the process shares, as the real
+// communication server is one process for all its clients.
 //
 // The simulated controller keeps parameters VSCALB1..8 (12 numbers each, zero at first) and the
 // robot's current position X, Y, Z, A, B, C, L1, L2, FL1, FL2, and answers these messages:
