@@ -621,7 +621,7 @@ namespace CalibCore
 					args.Command = @"Mvs";
 				}
 				// リアルロボット操作中の際の注意を喚起するイベントを投げて、キャンセルが要求されたら何もせずに脱出する
-				this._Calibrator.OnReqireCautionDialogShowing(args);
+				this._Calibrator.OnRequireCautionDialogShowing(args);
 				if (args.Result != DialogResult.OK)
 				{
 					return;
@@ -639,7 +639,7 @@ namespace CalibCore
 
 			// デバッグモード
 			DebugModeEventArgs debugArgs = new DebugModeEventArgs();
-			this._Calibrator.OnReqireDebugModeDialogShowing(debugArgs);
+			this._Calibrator.OnRequireDebugModeDialogShowing(debugArgs);
 			if (debugArgs.Result != DialogResult.OK)
 			{
 				return;

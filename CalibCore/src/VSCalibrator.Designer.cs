@@ -30,7 +30,7 @@ namespace CalibCore
             this.saveCalibratorDialog = new System.Windows.Forms.SaveFileDialog();
             this.pnlCenter = new System.Windows.Forms.Panel();
             this.pnlContent = new System.Windows.Forms.Panel();
-            this.pnlCorrdinates = new System.Windows.Forms.Panel();
+            this.pnlCoordinates = new System.Windows.Forms.Panel();
             this.dgvCoordinates = new System.Windows.Forms.DataGridView();
             this.colUsing = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.colNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -112,7 +112,7 @@ namespace CalibCore
             this.dcModelModel = new System.Data.DataColumn();
             this.dcResolutionWidth = new System.Data.DataColumn();
             this.dcResolutionHeight = new System.Data.DataColumn();
-            this.deTermination = new System.Data.DataTable();
+            this.dtTerminationTable = new System.Data.DataTable();
             this.dcTerminationId = new System.Data.DataColumn();
             this.dcCharacters = new System.Data.DataColumn();
             this.dtCSModeTable = new System.Data.DataTable();
@@ -239,9 +239,9 @@ namespace CalibCore
             this.lbResolution = new System.Windows.Forms.Label();
             this.cbMode = new System.Windows.Forms.ComboBox();
             this.lbMode = new System.Windows.Forms.Label();
-            this.cbTerminationCaharacter = new System.Windows.Forms.ComboBox();
-            this.lbTerminationCaharacter = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.cbTerminationCharacter = new System.Windows.Forms.ComboBox();
+            this.lbTerminationCharacter = new System.Windows.Forms.Label();
+            this.tbPort = new System.Windows.Forms.TextBox();
             this.lbPort = new System.Windows.Forms.Label();
             this.ipaIPAddress = new IPAddressControl.IPAddressControl();
             this.lbIPaddress = new System.Windows.Forms.Label();
@@ -249,7 +249,7 @@ namespace CalibCore
             this.lbLocation = new System.Windows.Forms.Label();
             this.cbModels = new System.Windows.Forms.ComboBox();
             this.bindingModels = new System.Windows.Forms.BindingSource(this.components);
-            this.Model = new System.Windows.Forms.Label();
+            this.lbModel = new System.Windows.Forms.Label();
             this.cbMakers = new System.Windows.Forms.ComboBox();
             this.lbMaker = new System.Windows.Forms.Label();
             this.lbVisionSensor = new System.Windows.Forms.Label();
@@ -283,7 +283,7 @@ namespace CalibCore
             this.pnlFooter.SuspendLayout();
             this.pnlCenter.SuspendLayout();
             this.pnlContent.SuspendLayout();
-            this.pnlCorrdinates.SuspendLayout();
+            this.pnlCoordinates.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCoordinates)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingCoordinates)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).BeginInit();
@@ -292,7 +292,7 @@ namespace CalibCore
             ((System.ComponentModel.ISupportInitialize)(this.dtLocationTable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtMakerTable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtModel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.deTermination)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtTerminationTable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtCSModeTable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NavCoordinates)).BeginInit();
             this.NavCoordinates.SuspendLayout();
@@ -389,7 +389,7 @@ namespace CalibCore
             // 
             // pnlContent
             // 
-            this.pnlContent.Controls.Add(this.pnlCorrdinates);
+            this.pnlContent.Controls.Add(this.pnlCoordinates);
             this.pnlContent.Controls.Add(this.pnlRightSide);
             this.pnlContent.Controls.Add(this.pnlBottom);
             this.pnlContent.Controls.Add(this.pnlVisionSensor);
@@ -398,13 +398,13 @@ namespace CalibCore
             this.pnlContent.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlContent_Paint);
             this.pnlContent.Resize += new System.EventHandler(this.pnlContent_Resize);
             // 
-            // pnlCorrdinates
+            // pnlCoordinates
             // 
-            this.pnlCorrdinates.Controls.Add(this.dgvCoordinates);
-            this.pnlCorrdinates.Controls.Add(this.NavCoordinates);
-            this.pnlCorrdinates.Controls.Add(this.lbTeachingPoints);
-            resources.ApplyResources(this.pnlCorrdinates, "pnlCorrdinates");
-            this.pnlCorrdinates.Name = "pnlCorrdinates";
+            this.pnlCoordinates.Controls.Add(this.dgvCoordinates);
+            this.pnlCoordinates.Controls.Add(this.NavCoordinates);
+            this.pnlCoordinates.Controls.Add(this.lbTeachingPoints);
+            resources.ApplyResources(this.pnlCoordinates, "pnlCoordinates");
+            this.pnlCoordinates.Name = "pnlCoordinates";
             // 
             // dgvCoordinates
             // 
@@ -608,7 +608,7 @@ namespace CalibCore
             this.dtLocationTable,
             this.dtMakerTable,
             this.dtModel,
-            this.deTermination,
+            this.dtTerminationTable,
             this.dtCSModeTable});
             // 
             // CoordinatesTable
@@ -1130,17 +1130,17 @@ namespace CalibCore
             this.dcResolutionHeight.ColumnName = "Height";
             this.dcResolutionHeight.DataType = typeof(int);
             // 
-            // deTermination
+            // dtTerminationTable
             // 
-            this.deTermination.Columns.AddRange(new System.Data.DataColumn[] {
+            this.dtTerminationTable.Columns.AddRange(new System.Data.DataColumn[] {
             this.dcTerminationId,
             this.dcCharacters});
-            this.deTermination.Constraints.AddRange(new System.Data.Constraint[] {
+            this.dtTerminationTable.Constraints.AddRange(new System.Data.Constraint[] {
             new System.Data.UniqueConstraint("Constraint1", new string[] {
                         "Id"}, true)});
-            this.deTermination.PrimaryKey = new System.Data.DataColumn[] {
+            this.dtTerminationTable.PrimaryKey = new System.Data.DataColumn[] {
         this.dcTerminationId};
-            this.deTermination.TableName = "TerminationTable";
+            this.dtTerminationTable.TableName = "TerminationTable";
             // 
             // dcTerminationId
             // 
@@ -2079,16 +2079,16 @@ namespace CalibCore
             this.pnlVisionSensor.Controls.Add(this.lbResolution);
             this.pnlVisionSensor.Controls.Add(this.cbMode);
             this.pnlVisionSensor.Controls.Add(this.lbMode);
-            this.pnlVisionSensor.Controls.Add(this.cbTerminationCaharacter);
-            this.pnlVisionSensor.Controls.Add(this.lbTerminationCaharacter);
-            this.pnlVisionSensor.Controls.Add(this.textBox1);
+            this.pnlVisionSensor.Controls.Add(this.cbTerminationCharacter);
+            this.pnlVisionSensor.Controls.Add(this.lbTerminationCharacter);
+            this.pnlVisionSensor.Controls.Add(this.tbPort);
             this.pnlVisionSensor.Controls.Add(this.lbPort);
             this.pnlVisionSensor.Controls.Add(this.ipaIPAddress);
             this.pnlVisionSensor.Controls.Add(this.lbIPaddress);
             this.pnlVisionSensor.Controls.Add(this.cbLocation);
             this.pnlVisionSensor.Controls.Add(this.lbLocation);
             this.pnlVisionSensor.Controls.Add(this.cbModels);
-            this.pnlVisionSensor.Controls.Add(this.Model);
+            this.pnlVisionSensor.Controls.Add(this.lbModel);
             this.pnlVisionSensor.Controls.Add(this.cbMakers);
             this.pnlVisionSensor.Controls.Add(this.lbMaker);
             this.pnlVisionSensor.Controls.Add(this.lbVisionSensor);
@@ -2146,29 +2146,29 @@ namespace CalibCore
             resources.ApplyResources(this.lbMode, "lbMode");
             this.lbMode.Name = "lbMode";
             // 
-            // cbTerminationCaharacter
+            // cbTerminationCharacter
             // 
-            this.cbTerminationCaharacter.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingCalibration, "NewLineCode", true));
-            this.cbTerminationCaharacter.DataSource = this.dataSet1;
-            this.cbTerminationCaharacter.DisplayMember = "TerminationTable.Characters";
-            this.cbTerminationCaharacter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTerminationCaharacter.FormattingEnabled = true;
-            resources.ApplyResources(this.cbTerminationCaharacter, "cbTerminationCaharacter");
-            this.cbTerminationCaharacter.Name = "cbTerminationCaharacter";
-            this.cbTerminationCaharacter.ValueMember = "TerminationTable.Id";
-            this.cbTerminationCaharacter.SelectionChangeCommitted += new System.EventHandler(this.ModifyCalibration);
+            this.cbTerminationCharacter.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingCalibration, "NewLineCode", true));
+            this.cbTerminationCharacter.DataSource = this.dataSet1;
+            this.cbTerminationCharacter.DisplayMember = "TerminationTable.Characters";
+            this.cbTerminationCharacter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTerminationCharacter.FormattingEnabled = true;
+            resources.ApplyResources(this.cbTerminationCharacter, "cbTerminationCharacter");
+            this.cbTerminationCharacter.Name = "cbTerminationCharacter";
+            this.cbTerminationCharacter.ValueMember = "TerminationTable.Id";
+            this.cbTerminationCharacter.SelectionChangeCommitted += new System.EventHandler(this.ModifyCalibration);
             // 
-            // lbTerminationCaharacter
+            // lbTerminationCharacter
             // 
-            resources.ApplyResources(this.lbTerminationCaharacter, "lbTerminationCaharacter");
-            this.lbTerminationCaharacter.Name = "lbTerminationCaharacter";
+            resources.ApplyResources(this.lbTerminationCharacter, "lbTerminationCharacter");
+            this.lbTerminationCharacter.Name = "lbTerminationCharacter";
             // 
-            // textBox1
+            // tbPort
             // 
-            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingCalibration, "Port", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "0"));
-            resources.ApplyResources(this.textBox1, "textBox1");
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ModifiedChanged += new System.EventHandler(this.ModifyCalibration);
+            this.tbPort.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingCalibration, "Port", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "0"));
+            resources.ApplyResources(this.tbPort, "tbPort");
+            this.tbPort.Name = "tbPort";
+            this.tbPort.ModifiedChanged += new System.EventHandler(this.ModifyCalibration);
             // 
             // lbPort
             // 
@@ -2223,10 +2223,10 @@ namespace CalibCore
             this.bindingModels.DataSource = this.dataSet1;
             this.bindingModels.Filter = "Maker=\'\'";
             // 
-            // Model
+            // lbModel
             // 
-            resources.ApplyResources(this.Model, "Model");
-            this.Model.Name = "Model";
+            resources.ApplyResources(this.lbModel, "lbModel");
+            this.lbModel.Name = "lbModel";
             // 
             // cbMakers
             // 
@@ -2428,8 +2428,8 @@ namespace CalibCore
             this.pnlFooter.ResumeLayout(false);
             this.pnlCenter.ResumeLayout(false);
             this.pnlContent.ResumeLayout(false);
-            this.pnlCorrdinates.ResumeLayout(false);
-            this.pnlCorrdinates.PerformLayout();
+            this.pnlCoordinates.ResumeLayout(false);
+            this.pnlCoordinates.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCoordinates)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingCoordinates)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
@@ -2438,7 +2438,7 @@ namespace CalibCore
             ((System.ComponentModel.ISupportInitialize)(this.dtLocationTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtMakerTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtModel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.deTermination)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtTerminationTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtCSModeTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NavCoordinates)).EndInit();
             this.NavCoordinates.ResumeLayout(false);

@@ -97,7 +97,7 @@ namespace CalibCore
 			{
 				if (dgvCoordinates.SelectedRows.Count >= 1)
 				{
-					DoResetChoordinateData();
+					DoResetCoordinateData();
 
 					ModifyCalibration(dgvCoordinates, EventArgs.Empty);
 					return;
@@ -348,7 +348,7 @@ namespace CalibCore
 
 					System.Windows.Forms.Clipboard.SetText(temp.ToString());
 
-					DoResetChoordinateData();
+					DoResetCoordinateData();
 
 					ModifyCalibration(dgvCoordinates, EventArgs.Empty);
 				}

@@ -286,12 +286,12 @@ namespace CalibCore
         #region Event handlers
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
         {
-            DoResetChoordinateData();
+            DoResetCoordinateData();
             ModifyCalibration(sender, e);
         }
 
         //delete coordinates
-        void DoResetChoordinateData()
+        void DoResetCoordinateData()
         {
             if (_Style == CalibratorStyle.ActiveXControl)
             {

@@ -43,7 +43,7 @@ namespace CalibCore
         /// 警告ダイアログを表示するイベント
         /// </summary>
         /// <remarks>イベント代理メソッド</remarks>
-        internal bool OnReqireCautionDialogShowing(CautionEventArgs e)
+        internal bool OnRequireCautionDialogShowing(CautionEventArgs e)
         {
             if (RquireCautionDialog != null)
             {
@@ -66,7 +66,7 @@ namespace CalibCore
         /// デバッグモードダイアログを表示するイベント
         /// </summary>
         /// <remarks>イベント代理メソッド</remarks>
-        internal bool OnReqireDebugModeDialogShowing(DebugModeEventArgs e)
+        internal bool OnRequireDebugModeDialogShowing(DebugModeEventArgs e)
         {
             if (RquireDebugModeDialog != null)
             {
@@ -90,7 +90,7 @@ namespace CalibCore
             bindingModels.DataMember = "ModelTable";
             calibrationRelationBindingSource.DataMember = "CalibrationRelation";
             // Mono の ComboBox は DataSet の "テーブル.列" を解決できず、校正の切り替えで例外になるので、テーブルを直接渡す.
-            foreach (var combo in new[] { cbMakers, cbLocation, cbTerminationCaharacter, cbMode })
+            foreach (var combo in new[] { cbMakers, cbLocation, cbTerminationCharacter, cbMode })
             {
                 var display = combo.DisplayMember.Split('.');
                 var value = combo.ValueMember.Split('.');
@@ -189,7 +189,7 @@ namespace CalibCore
 
             Invoke((MethodInvoker)(() =>
                         {
-                            SwichCalibraionPage(tabCalibrations.SelectedIndex);
+                            SwitchCalibrationPage(tabCalibrations.SelectedIndex);
                         }));
         }
 
@@ -261,7 +261,7 @@ namespace CalibCore
 
             ResetParametersModify();
 
-            SwichCalibraionPage(0);
+            SwitchCalibrationPage(0);
             tabCalibrations.SelectedIndex = 0;
             tabCalibrations.Refresh();
         }
@@ -581,10 +581,10 @@ namespace CalibCore
 
         private void tabCalibrations_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SwichCalibraionPage(tabCalibrations.SelectedIndex);
+            SwitchCalibrationPage(tabCalibrations.SelectedIndex);
         }
 
-        private void SwichCalibraionPage(int index)
+        private void SwitchCalibrationPage(int index)
         {
             bindingCalibration.Position = index;
             lbParameterName.Text = string.Format(Properties.Resources.ResultMatrixTitle, index + 1);
@@ -811,7 +811,7 @@ namespace CalibCore
                 }
                 else
                 {
-                    SwichCalibraionPage(0);
+                    SwitchCalibrationPage(0);
                 }
 
                 if (_Style == CalibratorStyle.ActiveXControl)
