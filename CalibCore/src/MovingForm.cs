@@ -662,9 +662,9 @@ namespace CalibCore
 
 			// 選択された座標にロボットを移動させる
 			object[] parameter = new object[]{
-				(float)tobeX,
-				(float)tobeY,
-				(float)tobeZ,
+				tobeX,
+				tobeY,
+				tobeZ,
 				rowCoordinates.Row["WorldA"],
 				rowCoordinates.Row["WorldB"],
 				rowCoordinates.Row["WorldC"],
@@ -695,12 +695,10 @@ namespace CalibCore
 		{
 			int iFno = 0;
 			string sData = "";
-			int iRet;
 			int iExt = 0;
 			int hSrv = 0;
 
-			iRet = this.MelfaRxM.GetRecvData(ref iFno, ref sData, ref iExt, ref hSrv);
-			if (iRet == 1)
+			if (this.MelfaRxM.GetRecvData(ref iFno, ref sData, ref iExt, ref hSrv) == (int)ResultCode.Succeed)
 			{
 				if (iFno == MID_DirectExecution)
 				{

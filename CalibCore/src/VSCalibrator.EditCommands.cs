@@ -25,39 +25,33 @@ namespace CalibCore
 
 			try
 			{
-				DataRow[] keys = dataSet1.Tables["CoordinatesTable"].Select(string.Format("Calibration={0} And Use=True", (this.tabCalibrations.SelectedIndex + 1)));
+				DataRow[] points = dataSet1.Tables["CoordinatesTable"].Select(string.Format("Calibration={0} And Use=True", (this.tabCalibrations.SelectedIndex + 1)));
 
+				foreach (DataRow point in points)
 				{
-					int ret = 0;
-					foreach (DataRow key in keys)
-					{
-						ret = Calb_AddPoints(Convert.ToDouble(key["WorldX"]), Convert.ToDouble(key["WorldY"]), Convert.ToDouble(key["WorldZ"]), Convert.ToDouble(key["PixelX"]), Convert.ToDouble(key["PixelY"]));
-					}
-					ret = Calb_Calibrate();
-					if (ret != 0)
-					{
-						MessageBox.Show(Properties.Resources.CannotCalcurate, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-						return;
-					}
+					Calb_AddPoints(Convert.ToDouble(point["WorldX"]), Convert.ToDouble(point["WorldY"]), Convert.ToDouble(point["WorldZ"]), Convert.ToDouble(point["PixelX"]), Convert.ToDouble(point["PixelY"]));
+				}
+				if (Calb_Calibrate() != 0)
+				{
+					MessageBox.Show(Properties.Resources.CannotCalcurate, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 
 				double[] m = new double[12];
-				{
-					int ret = Calb_GetPMatrix(m);
-				}
-				DataRow l = dataSet1.Tables["CalibrationTable"].Select(string.Format("Calibration={0}", (this.tabCalibrations.SelectedIndex + 1)))[0];
-				l["ResultM11"] = m[0];
-				l["ResultM12"] = m[1];
-				l["ResultM13"] = m[2];
-				l["ResultM14"] = m[3];
-				l["ResultM21"] = m[4];
-				l["ResultM22"] = m[5];
-				l["ResultM23"] = m[6];
-				l["ResultM24"] = m[7];
-				l["ResultM31"] = m[8];
-				l["ResultM32"] = m[9];
-				l["ResultM33"] = m[10];
-				l["ResultM34"] = m[11];
+				Calb_GetPMatrix(m);
+				DataRow calibration = dataSet1.Tables["CalibrationTable"].Select(string.Format("Calibration={0}", (this.tabCalibrations.SelectedIndex + 1)))[0];
+				calibration["ResultM11"] = m[0];
+				calibration["ResultM12"] = m[1];
+				calibration["ResultM13"] = m[2];
+				calibration["ResultM14"] = m[3];
+				calibration["ResultM21"] = m[4];
+				calibration["ResultM22"] = m[5];
+				calibration["ResultM23"] = m[6];
+				calibration["ResultM24"] = m[7];
+				calibration["ResultM31"] = m[8];
+				calibration["ResultM32"] = m[9];
+				calibration["ResultM33"] = m[10];
+				calibration["ResultM34"] = m[11];
 
 
 				// Mono: ResetCurrentItem does not refresh the bound controls; ResetBindings does.

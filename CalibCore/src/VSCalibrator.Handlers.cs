@@ -18,8 +18,7 @@ namespace CalibCore
         #region Menu Handlers
         public bool DoSaveData(bool OverWrite)
         {
-            bool result = this.ValidateChildren();
-            if (!result)
+            if (!this.ValidateChildren())
                 return false;
 
             if (this.openCalibratorDialog.InitialDirectory.Length > 0)
@@ -244,8 +243,7 @@ namespace CalibCore
 
         public bool DoWriteParameters()
         {
-            bool result = this.ValidateChildren();
-            if (!result)
+            if (!this.ValidateChildren())
                 return false;
 
             for (int i = 1; i <= 8; i++)
@@ -254,8 +252,7 @@ namespace CalibCore
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("1\n1\n");
-                    DataRow[] rows = CalibrationTable.Select(string.Format("Calibration = {0}", i));
-                    DataRow dr = rows[0];
+                    DataRow dr = CalibrationTable.Select(string.Format("Calibration = {0}", i))[0];
                     object[] vals = new object[]{i,
                         dr["ResultM11"],
                         dr["ResultM12"],
@@ -367,7 +364,7 @@ namespace CalibCore
         {
             if (e.RowIndex > -1)
             {
-                if (e.ColumnIndex == 0 && !dgvCoordinates.Rows[e.RowIndex].ReadOnly)
+                if (e.ColumnIndex == colUsing.Index && !dgvCoordinates.Rows[e.RowIndex].ReadOnly)
                 {
                     try
                     {
@@ -387,7 +384,7 @@ namespace CalibCore
                 if (dgvCoordinates.IsCurrentCellDirty)
                     ModifyCalibration(sender, e);
 
-                if (dgvCoordinates.IsCurrentCellDirty && dgvCoordinates.CurrentCell.ColumnIndex == 0 && !dgvCoordinates.Rows[dgvCoordinates.CurrentCell.RowIndex].ReadOnly)
+                if (dgvCoordinates.IsCurrentCellDirty && dgvCoordinates.CurrentCell.ColumnIndex == colUsing.Index && !dgvCoordinates.Rows[dgvCoordinates.CurrentCell.RowIndex].ReadOnly)
                 {
                     dgvCoordinates.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 }
@@ -470,13 +467,12 @@ namespace CalibCore
             }
             else
             {
-                bool result = LaunchCommunicationServer();
-                if (!result)
+                if (!LaunchCommunicationServer())
                     return;
             }
             SelectedCalibrationIndex = tabCalibrations.SelectedIndex;
             SelectedCoordinateIndex = bindingCoordinates.Position;
-            string Data = string.Format("-1\n1");
+            string Data = "-1\n1";
 
             if (_Style == CalibratorStyle.DotNetControl)
                 MelfaRxM.RequestService(MID_GetPositions, Data.Length, Data, 0, 0);
@@ -486,8 +482,7 @@ namespace CalibCore
 
         private void btnWriteResult_Click(object sender, EventArgs e)
         {
-            bool result = this.ValidateChildren();
-            if (!result)
+            if (!this.ValidateChildren())
                 return;
 
             if (_Style == CalibratorStyle.ActiveXControl)
@@ -511,8 +506,7 @@ namespace CalibCore
                     MessageBoxDefaultButton.Button1) == DialogResult.No)
                     return;
 
-                result = LaunchCommunicationServer();
-                if (!result)
+                if (!LaunchCommunicationServer())
                     return;
             }
 
@@ -589,8 +583,7 @@ namespace CalibCore
             {
                 if (serviceID == MID_GetPositions)
                 {
-                    char[] rs = new char[] { '\n' };
-                    string[] strArray = recvData.Split(rs);
+                    string[] strArray = recvData.Split('\n');
 
                     DataRow[] rows = dataSet1.Tables["CoordinatesTable"].Select(string.Format("Calibration={0} And Number={1}",
                         SelectedCalibrationIndex + 1,
@@ -618,8 +611,7 @@ namespace CalibCore
                 }
                 else if (serviceID == MID_ReadParameters)
                 {
-                    char[] rs = new char[] { '\n' };
-                    string[] strArray = recvData.Split(rs);
+                    string[] strArray = recvData.Split('\n');
                     for (int j = 2; j < strArray.Length; j += 4)
                     {
                         RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant;
@@ -632,18 +624,18 @@ namespace CalibCore
                             DataRow dr = dataTable.Select(string.Format("Calibration={0}", match.Groups["index"].Value))[0];
                             Regex CSVRegex = new Regex("(?:^|,)(\\\"(?:[^\\\"]+|\\\"\\\")*\\\"|[^,]*)", options);
                             MatchCollection matches = CSVRegex.Matches(strArray[j + 3]);
-                            dr["CurrentM11"] = matches[0].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM12"] = matches[1].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM13"] = matches[2].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM14"] = matches[3].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM21"] = matches[4].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM22"] = matches[5].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM23"] = matches[6].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM24"] = matches[7].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM31"] = matches[8].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM32"] = matches[9].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM33"] = matches[10].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
-                            dr["CurrentM34"] = matches[11].Groups[0].Value.Trim(new char[] { '"' }).Trim(new char[] { ',' }).Trim(new char[] { '"' }).Trim();
+                            dr["CurrentM11"] = matches[0].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM12"] = matches[1].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM13"] = matches[2].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM14"] = matches[3].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM21"] = matches[4].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM22"] = matches[5].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM23"] = matches[6].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM24"] = matches[7].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM31"] = matches[8].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM32"] = matches[9].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM33"] = matches[10].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
+                            dr["CurrentM34"] = matches[11].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
                             // Mono: ResetCurrentItem does not refresh the bound controls; ResetBindings does.
                             bindingCalibration.ResetBindings(false);
                         }
