@@ -33,7 +33,7 @@ namespace CalibCore
 				}
 				if (Calb_Calibrate() != 0)
 				{
-					MessageBox.Show(Properties.Resources.CannotCalcurate, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(Properties.Resources.CannotCalculate, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 

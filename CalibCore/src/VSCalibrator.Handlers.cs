@@ -499,7 +499,7 @@ namespace CalibCore
             else
             {
                 if (MessageBox.Show(
-                    CalibCore.Properties.Resources.ComfirmToWriteParameters,
+                    CalibCore.Properties.Resources.ConfirmToWriteParameters,
                     CalibCore.Properties.Resources.ApplicationTitle,
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question,
@@ -546,7 +546,7 @@ namespace CalibCore
             {
                 MelfaRxM.RequestService(MID_WriteParameters, WriteData.Length, WriteData, 0, 0);
                 System.Windows.Forms.MessageBox.Show(
-                    CalibCore.Properties.Resources.FinishtoWriteParameters,
+                    CalibCore.Properties.Resources.FinishToWriteParameters,
                     CalibCore.Properties.Resources.ApplicationTitle,
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Information);

@@ -55,9 +55,9 @@ namespace CalibCore.Properties {
             }
         }
         
-        internal static string CannotCalcurate {
+        internal static string CannotCalculate {
             get {
-                return ResourceManager.GetString("CannotCalcurate", resourceCulture);
+                return ResourceManager.GetString("CannotCalculate", resourceCulture);
             }
         }
         
@@ -74,15 +74,15 @@ namespace CalibCore.Properties {
             }
         }
         
-        internal static string ComfirmSaving {
+        internal static string ConfirmSaving {
             get {
-                return ResourceManager.GetString("ComfirmSaving", resourceCulture);
+                return ResourceManager.GetString("ConfirmSaving", resourceCulture);
             }
         }
         
-        internal static string ComfirmToWriteParameters {
+        internal static string ConfirmToWriteParameters {
             get {
-                return ResourceManager.GetString("ComfirmToWriteParameters", resourceCulture);
+                return ResourceManager.GetString("ConfirmToWriteParameters", resourceCulture);
             }
         }
         
@@ -98,9 +98,9 @@ namespace CalibCore.Properties {
             }
         }
         
-        internal static string FinishtoWriteParameters {
+        internal static string FinishToWriteParameters {
             get {
-                return ResourceManager.GetString("FinishtoWriteParameters", resourceCulture);
+                return ResourceManager.GetString("FinishToWriteParameters", resourceCulture);
             }
         }
         
@@ -122,9 +122,9 @@ namespace CalibCore.Properties {
             }
         }
         
-        internal static string LocattionLookUp {
+        internal static string LocationLookUp {
             get {
-                return ResourceManager.GetString("LocattionLookUp", resourceCulture);
+                return ResourceManager.GetString("LocationLookUp", resourceCulture);
             }
         }
         
