@@ -201,14 +201,14 @@ namespace CalibCore
 						}
 					}
 
-					StringBuilder temp = new StringBuilder();
+					StringBuilder text = new StringBuilder();
 					for (int index = top; index <= bottom; index++)
 					{
 						if (dgvCoordinates.Rows[index].Selected)
 						{
 							DataRowView row = (DataRowView)this.bindingCoordinates[index];
 
-							temp.AppendFormat("{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\t{7}\t{8}\t{9}\t{10}\t{11}\t{12}\t{13}\t{14}{15}", new object[]
+							text.AppendFormat("{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\t{7}\t{8}\t{9}\t{10}\t{11}\t{12}\t{13}\t{14}{15}", new object[]
 							{
 								row.Row["Use"],
 								row.Row["Number"],
@@ -230,11 +230,11 @@ namespace CalibCore
 						}
 						else
 						{
-							temp.AppendLine();
+							text.AppendLine();
 						}
 					}
 
-					System.Windows.Forms.Clipboard.SetText(temp.ToString());
+					System.Windows.Forms.Clipboard.SetText(text.ToString());
 				}
 				else
 				{
@@ -307,14 +307,14 @@ namespace CalibCore
 						}
 					}
 
-					StringBuilder temp = new StringBuilder();
+					StringBuilder text = new StringBuilder();
 					for (int index = top; index <= bottom; index++)
 					{
 						if (dgvCoordinates.Rows[index].Selected)
 						{
 							DataRowView row = (DataRowView)this.bindingCoordinates[index];
 
-							temp.AppendFormat("{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\t{7}\t{8}\t{9}\t{10}\t{11}\t{12}\t{13}\t{14}{15}", new object[]
+							text.AppendFormat("{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\t{7}\t{8}\t{9}\t{10}\t{11}\t{12}\t{13}\t{14}{15}", new object[]
 							{
 								row.Row["Use"],
 								row.Row["Number"],
@@ -336,11 +336,11 @@ namespace CalibCore
 						}
 						else
 						{
-							temp.AppendLine();
+							text.AppendLine();
 						}
 					}
 
-					System.Windows.Forms.Clipboard.SetText(temp.ToString());
+					System.Windows.Forms.Clipboard.SetText(text.ToString());
 
 					DoResetCoordinateData();
 

@@ -746,45 +746,45 @@ namespace CalibCore
                         var row = dataSet1
                             .Tables["CalibrationTable"]
                             .Select(string.Format("Calibration={0}", calibrationNode.Attributes["Number"].Value))[0];
-                        foreach (System.Xml.XmlNode view2Node in calibrationNode.ChildNodes)
+                        foreach (System.Xml.XmlNode childNode in calibrationNode.ChildNodes)
                         {
                             try
                             {
-                                if (view2Node.Name != "Coordinates")
+                                if (childNode.Name != "Coordinates")
                                 {
-                                    if (view2Node.InnerText.Length > 0)
+                                    if (childNode.InnerText.Length > 0)
                                     {
-                                        row[view2Node.Name] = view2Node.InnerText;
+                                        row[childNode.Name] = childNode.InnerText;
                                     }
                                     else
                                     {
-                                        row[view2Node.Name] = DBNull.Value;
+                                        row[childNode.Name] = DBNull.Value;
                                     }
                                 }
                                 else
                                 {
-                                    foreach (System.Xml.XmlNode coordinationNode in
+                                    foreach (System.Xml.XmlNode coordinateNode in
                                         calibrationNode.SelectNodes("Coordinates/Coordinate"))
                                     {
                                         var rows = dataSet1.Tables["CoordinatesTable"].Select(
                                             string.Format(
                                                 "Calibration={0} And Number={1}",
                                                 calibrationNode.Attributes["Number"].Value,
-                                                coordinationNode.Attributes["Number"].Value));
+                                                coordinateNode.Attributes["Number"].Value));
                                         if (rows.Length > 0)
                                         {
-                                            var coordinationRow = rows[0];
-                                            foreach (System.Xml.XmlNode propertyNode in coordinationNode.ChildNodes)
+                                            var coordinateRow = rows[0];
+                                            foreach (System.Xml.XmlNode propertyNode in coordinateNode.ChildNodes)
                                             {
                                                 try
                                                 {
                                                     if (propertyNode.InnerText.Length > 0)
                                                     {
-                                                        coordinationRow[propertyNode.Name] = propertyNode.InnerText;
+                                                        coordinateRow[propertyNode.Name] = propertyNode.InnerText;
                                                     }
                                                     else
                                                     {
-                                                        coordinationRow[propertyNode.Name] = DBNull.Value;
+                                                        coordinateRow[propertyNode.Name] = DBNull.Value;
                                                     }
                                                 }
                                                 catch (Exception exp)
