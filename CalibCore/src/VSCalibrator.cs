@@ -120,13 +120,7 @@ namespace CalibCore
                 InitData(true);
             }
 
-            Disposed += new EventHandler((sender2, e2) =>
-            {
-                if (_Style == CalibratorStyle.DotNetControl)
-                {
-                    TerminateCommunicationServer();
-                }
-            });
+            Disposed += TerminateServerHandler;
         }
 
         // Mono の CurrencyManager は編集中でない行の変更も ResumeBinding もコントロールに反映しないので、選択中の座標を読み直す.
