@@ -693,14 +693,14 @@ namespace CalibCore
 		/// <param name="e"></param>
 		private void MelfaRxM_MsgRecvEvent(object sender, EventArgs e)
 		{
-			int iFno = 0;
-			string sData = "";
-			int iExt = 0;
-			int hSrv = 0;
+			int serviceID = 0;
+			string recvData = "";
+			int status = 0;
+			int error = 0;
 
-			if (this.MelfaRxM.GetRecvData(ref iFno, ref sData, ref iExt, ref hSrv) == (int)ResultCode.Succeed)
+			if (this.MelfaRxM.GetRecvData(ref serviceID, ref recvData, ref status, ref error) == (int)ResultCode.Succeed)
 			{
-				if (iFno == MID_DirectExecution)
+				if (serviceID == MID_DirectExecution)
 				{
 					// 直接命令の実行完了
 					this.btnMoveByJoint.Enabled = true;

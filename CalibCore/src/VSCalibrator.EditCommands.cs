@@ -432,11 +432,10 @@ namespace CalibCore
 							string[] delimiter = { System.Environment.NewLine };
 							string[] parts = Clipboard.GetText().Split(delimiter, StringSplitOptions.None);
 
-							char[] atabs = { '\t' };
 							int line = 0, count = 0;
 							foreach (string part in parts)
 							{
-								string[] items = part.Split(atabs);
+								string[] items = part.Split('\t');
 
 								if (items.Length == 15)
 								{
@@ -570,7 +569,7 @@ namespace CalibCore
 			return can;
 		}
 		#endregion
-		private void TerminateServerHandler(object sender2, EventArgs e2)
+		private void TerminateServerHandler(object sender, EventArgs e)
 		{
 			if (_Style == CalibratorStyle.DotNetControl)
 			{

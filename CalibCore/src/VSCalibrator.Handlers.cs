@@ -209,8 +209,7 @@ namespace CalibCore
                 OnRequireMessageBox(mea);
                 if (mea.Result == DialogResult.Yes)
                 {
-                    bool success = DoSaveData(true);
-                    if (!success)
+                    if (!DoSaveData(true))
                         return;
                 }
                 else if (mea.Result == DialogResult.Cancel)
@@ -512,10 +511,10 @@ namespace CalibCore
 
             StringBuilder sb = new StringBuilder();
             sb.Append("1\n1\n");
-            int rowIndex = tabCalibrations.SelectedIndex + 1;
+            int calibration = tabCalibrations.SelectedIndex + 1;
 
             DataRowView drv = (DataRowView)bindingCalibration.Current;
-            object[] vals = new object[]{rowIndex,
+            object[] vals = new object[]{calibration,
                     drv.Row["ResultM11"],
                     drv.Row["ResultM12"],
                     drv.Row["ResultM13"],
@@ -552,8 +551,8 @@ namespace CalibCore
                     System.Windows.Forms.MessageBoxIcon.Information);
             }
 
-            ReadParameter(rowIndex);
-            SetModification(rowIndex - 1, false, ModifyType.Parameter);
+            ReadParameter(calibration);
+            SetModification(calibration - 1, false, ModifyType.Parameter);
         }
 
         void ReadParameters()
@@ -577,9 +576,9 @@ namespace CalibCore
         {
             int serviceID = 0;
             string recvData = "";
-            int recvDataSize = 0;
-            int dummy = 0;
-            if (MelfaRxM.GetRecvData(ref serviceID, ref recvData, ref recvDataSize, ref dummy) == (int)ResultCode.Succeed)
+            int status = 0;
+            int error = 0;
+            if (MelfaRxM.GetRecvData(ref serviceID, ref recvData, ref status, ref error) == (int)ResultCode.Succeed)
             {
                 if (serviceID == MID_GetPositions)
                 {

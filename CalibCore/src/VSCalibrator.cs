@@ -653,8 +653,7 @@ namespace CalibCore
                 OnRequireMessageBox(e);
                 if (e.Result == DialogResult.Yes)
                 {
-                    var saved = DoSaveData(true);
-                    if (!saved)
+                    if (!DoSaveData(true))
                     {
                         return;
                     }
