@@ -582,7 +582,7 @@ namespace CalibCore
             {
                 if (serviceID == MID_GetPositions)
                 {
-                    string[] strArray = recvData.Split('\n');
+                    string[] lines = recvData.Split('\n');
 
                     DataRow[] rows = dataSet1.Tables["CoordinatesTable"].Select(string.Format("Calibration={0} And Number={1}",
                         SelectedCalibrationIndex + 1,
@@ -591,16 +591,16 @@ namespace CalibCore
                     {
                         DataRow dr = rows[0];
                         dr["Use"] = true;
-                        dr["WorldX"] = strArray[15];
-                        dr["WorldY"] = strArray[16];
-                        dr["WorldZ"] = strArray[17];
-                        dr["WorldA"] = strArray[18];
-                        dr["WorldB"] = strArray[19];
-                        dr["WorldC"] = strArray[20];
-                        dr["WorldL1"] = strArray[21];
-                        dr["WorldL2"] = strArray[22];
-                        dr["WorldFL1"] = strArray[10];
-                        dr["WorldFL2"] = strArray[11];
+                        dr["WorldX"] = lines[15];
+                        dr["WorldY"] = lines[16];
+                        dr["WorldZ"] = lines[17];
+                        dr["WorldA"] = lines[18];
+                        dr["WorldB"] = lines[19];
+                        dr["WorldC"] = lines[20];
+                        dr["WorldL1"] = lines[21];
+                        dr["WorldL2"] = lines[22];
+                        dr["WorldFL1"] = lines[10];
+                        dr["WorldFL2"] = lines[11];
                         dr["Captured"] = true;
                         UpdateLock(SelectedCoordinateIndex);
 
@@ -610,19 +610,19 @@ namespace CalibCore
                 }
                 else if (serviceID == MID_ReadParameters)
                 {
-                    string[] strArray = recvData.Split('\n');
-                    for (int j = 2; j < strArray.Length; j += 4)
+                    string[] lines = recvData.Split('\n');
+                    for (int j = 2; j < lines.Length; j += 4)
                     {
                         RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant;
                         Regex regex = new Regex(@"(?<name>(VSCALB))(?<index>\d+)", options);
-                        Match match = regex.Match(strArray[j]);
+                        Match match = regex.Match(lines[j]);
                         string ParamName = match.Groups["name"].Value;
                         if (ParamName == "VSCALB")
                         {
                             DataTable dataTable = dataSet1.Tables["CalibrationTable"];
                             DataRow dr = dataTable.Select(string.Format("Calibration={0}", match.Groups["index"].Value))[0];
                             Regex CSVRegex = new Regex("(?:^|,)(\\\"(?:[^\\\"]+|\\\"\\\")*\\\"|[^,]*)", options);
-                            MatchCollection matches = CSVRegex.Matches(strArray[j + 3]);
+                            MatchCollection matches = CSVRegex.Matches(lines[j + 3]);
                             dr["CurrentM11"] = matches[0].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
                             dr["CurrentM12"] = matches[1].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
                             dr["CurrentM13"] = matches[2].Groups[0].Value.Trim('"').Trim(',').Trim('"').Trim();
