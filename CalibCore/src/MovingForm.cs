@@ -62,6 +62,7 @@ namespace CalibCore
 		{
 			if(disposing)
 			{
+				TerminateCommunicationServer();
 				if (components != null) 
 				{
 					components.Dispose();
@@ -562,7 +563,6 @@ namespace CalibCore
 		/// <returns>通信サーバに接続できたならばtrueが返る</returns>
 		bool LaunchCommunicationServer()
 		{
-			this.ServerLaunched = false;
 			// 通信サーバの起動確認
 			var serverState = this.MelfaRxM.ServerLive();
 			if (!serverState)

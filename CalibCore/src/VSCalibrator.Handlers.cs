@@ -21,7 +21,7 @@ namespace CalibCore
             if (!this.ValidateChildren())
                 return false;
 
-            if (this.openCalibratorDialog.InitialDirectory.Length > 0)
+            if (this.saveCalibratorDialog.InitialDirectory.Length > 0)
             {
                 if (!Directory.Exists(this.saveCalibratorDialog.InitialDirectory))
                     try
@@ -402,7 +402,6 @@ namespace CalibCore
 
         private bool LaunchCommunicationServer()
         {
-            ServerLaunched = false;
             if (IsDesignMode())
                 return false;
 
@@ -650,6 +649,7 @@ namespace CalibCore
             MovingForm form = new MovingForm(this.bindingCalibration, this.bindingCoordinates, this);
             form.Location = lbSelection.PointToScreen(lbSelection.Location);
             form.ShowDialog();
+            form.Dispose();
             // require form (calculated m table), force refresh, show result in form
             bindingCalibration.ResetBindings(false);
 

@@ -526,7 +526,7 @@ namespace CalibCore
                 var g = e.Graphics;
 
                 g.SmoothingMode = SmoothingMode.AntiAlias;
-                g.DrawArc(pen, pnlResultLeftParenthesisSample.ClientRectangle, 90F, 180F);
+                g.DrawArc(pen, ((Control)sender).ClientRectangle, 90F, 180F);
             }
         }
 
@@ -537,7 +537,7 @@ namespace CalibCore
                 var g = e.Graphics;
 
                 g.SmoothingMode = SmoothingMode.AntiAlias;
-                g.DrawArc(pen, pnlResultLeftParenthesisSample.ClientRectangle, 270F, 180F);
+                g.DrawArc(pen, ((Control)sender).ClientRectangle, 270F, 180F);
             }
         }
 

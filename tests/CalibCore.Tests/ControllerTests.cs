@@ -156,6 +156,15 @@ namespace CalibCore.Tests
 				Assert.Equal(new double[] { 100.5, 50, 320, 180, 0, 180, 0, 0, 7, 0 }, Controller.Position());
 				Assert.Equal(1, slots);
 			}
+
+			// ActiveX style: the form starts the server for its moves and stops it when it is closed.
+			using (var host = new Host(true))
+			{
+				host.Calibrator.RquireDebugModeDialog += (sender, e) => e.Result = DialogResult.OK;
+				Controller.Live = false;
+				Move(host, "btnMoveByJoint");
+				Assert.False(Controller.Live);
+			}
 		}
 
 		[Fact]
@@ -183,6 +192,14 @@ namespace CalibCore.Tests
 		{
 			Controller.Live = false;
 			new Host().Dispose();
+			Assert.False(Controller.Live);
+
+			// requests made meanwhile find the server running and leave it to the control
+			using (var host = new Host())
+			{
+				host.Get<ToolStripButton>("tsbRobotPosition2").PerformClick();
+				Ui.Pump(() => (bool)host.Point(1, 1)["Captured"]);
+			}
 			Assert.False(Controller.Live);
 
 			Controller.Live = true;
